@@ -1,0 +1,182 @@
+using System;
+using System.Windows.Forms;
+
+namespace TREX_2G_Programmer
+{
+    public partial class MainForm : System.Windows.Forms.Form
+    {
+		private void comboBoxTransmissionProtocol_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			switch (((ComboBox)sender).SelectedIndex)
+			{
+				case 0:
+					device.transmissionProtocol = 0u;
+
+					if (device.receptionProtocol != 0u)
+					{
+						comboBoxReceptionProtocol.SelectedIndex = 0;
+						device.receptionProtocol = 0u;
+						MessageBox.Show(Texts.TagContainer.Tags["RADIO-FORCE-NRTP-RECEPTION"].Trim(), Texts.TagContainer.Tags["FIRMWARE-WARNING-CAPTION"],MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					}
+
+					updateAutoRadioCodesForNewProtocol();
+					break;
+				case 1:
+					if (device.aalrpSupported())
+					{
+						device.transmissionProtocol = 2u;
+					}
+					else
+					{
+						device.transmissionProtocol = 0u;
+						comboBoxTransmissionProtocol.SelectedIndex = 0;
+						MessageBox.Show(Texts.TagContainer.Tags["RADIO-NO-AALRP-SUPPORT"].Trim(), Texts.TagContainer.Tags["FIRMWARE-WARNING-CAPTION"], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					}
+
+					updateAutoRadioCodesForNewProtocol();
+					break;
+			}
+		}
+
+		private void comboBoxReceptionProtocol_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			switch (((ComboBox)sender).SelectedIndex)
+			{
+				case 0:
+					device.receptionProtocol = 0u;
+					break;
+				case 1:
+					if (device.transmissionProtocol != 0u) // No es aceptable NRTP con AALRP
+					{
+						if (device.aalrpSupported())
+						{
+							device.receptionProtocol = 2u;
+						}
+						else // AALRP no soportado
+						{
+							comboBoxReceptionProtocol.SelectedIndex = 0;
+							device.receptionProtocol = 0u;
+							MessageBox.Show(Texts.TagContainer.Tags["RADIO-NO-AALRP-SUPPORT"].Trim(), Texts.TagContainer.Tags["FIRMWARE-WARNING-CAPTION"], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						}
+					}
+					else // NRTP con AALRP
+					{
+						comboBoxReceptionProtocol.SelectedIndex = 0;
+						device.receptionProtocol = 0u;
+						MessageBox.Show(Texts.TagContainer.Tags["RADIO-INCOMPATIBLE-TRANSMISSION-PROTOCOL"].Trim(), Texts.TagContainer.Tags["FIRMWARE-WARNING-CAPTION"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+					}
+					break;
+				case 2:
+					if (device.transmissionProtocol != 0u) // No es aceptable NRTP con AALRP
+					{
+						if (device.aalrpSupported())
+						{
+							device.receptionProtocol = 3u;
+						}
+						else // AALRP no soportado
+						{
+							comboBoxReceptionProtocol.SelectedIndex = 0;
+							device.receptionProtocol = 0u;
+							MessageBox.Show(Texts.TagContainer.Tags["RADIO-NO-AALRP-SUPPORT"].Trim(), Texts.TagContainer.Tags["FIRMWARE-WARNING-CAPTION"], MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						}
+					}
+					else
+					{
+						comboBoxReceptionProtocol.SelectedIndex = 0;
+						device.receptionProtocol = 0u;
+						MessageBox.Show(Texts.TagContainer.Tags["RADIO-INCOMPATIBLE-TRANSMISSION-PROTOCOL"].Trim(), Texts.TagContainer.Tags["FIRMWARE-WARNING-CAPTION"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+					}
+					break;
+			}
+		}
+
+		private void checkBoxRFIDEnabled_CheckedChanged(object sender, EventArgs e)
+		{
+			foreach (UnsignedTextbox bx in rfidCodeBoxes)
+			{
+				bx.Enabled = checkBoxRFIDEnabled.Checked;
+			}
+
+			foreach (CheckBox bx in rfidZoneBoxes)
+			{
+				bx.Enabled = checkBoxRFIDEnabled.Checked;
+			}
+
+			unsignedTextboxRFIDInactivityAfterRx.Enabled = checkBoxRFIDEnabled.Checked;
+			unsignedTextboxRFIDRadioInactivityAfterTx.Enabled = checkBoxRFIDEnabled.Checked;
+			checkBoxRFIDTxExtended.Enabled = checkBoxRFIDEnabled.Checked;
+
+			device.rfidRxEnabled = (uint)(checkBoxRFIDEnabled.Checked ? 1 : 0);
+		}
+
+		private void checkBoxRFIDTxExtended_CheckedChanged(object sender, EventArgs e)
+		{
+			device.rfidExtendedMessages = (uint)(checkBoxRFIDTxExtended.Checked ? 1 : 0);
+		}
+
+		private void checkBoxRFIDIgnorePersonnelPositions_CheckedChanged(object sender, System.EventArgs e)
+		{
+			device.rfidIgnorePersonnelPositions = (uint)(checkBoxRFIDIgnorePersonnelPositions.Checked ? 1 : 0);
+		}
+		
+		private void checkBoxRFIDZone_CheckedChanged(object sender, EventArgs e)
+		{
+			uint zones = 0;
+
+			foreach (CheckBox bx in rfidZoneBoxes)
+			{
+				zones >>= 1;
+
+				zones |= (uint)(bx.Checked ? (1 << 15) : 0);
+			}
+
+			device.rfidZones = zones;
+		}
+
+		private void refreshStrings()
+		{
+			int i;
+			string[] strings;
+
+			for (uint j = 0; j < 255; j++)
+			{
+				dataGridViewTransmitters.Rows[(int)j].SetValues(fmt.generateTransmitterRow(j + 1));
+			}
+
+			for (uint j = 0; j < 255; j++)
+			{
+				dataGridViewPositions.Rows[(int)j].SetValues(fmt.generatePositionRow(j + 1));
+			}
+
+			i = comboBoxTransmitterIdentification.SelectedIndex;
+			comboBoxTransmitterIdentification.Items.Clear();
+			strings = new string[device.identifications.Count];
+			device.identifications.Values.CopyTo(strings, 0);
+			comboBoxTransmitterIdentification.Items.AddRange(strings);
+			comboBoxTransmitterIdentification.SelectedIndex = i;
+
+			i = comboBoxTransmitterEquipment.SelectedIndex;
+			comboBoxTransmitterEquipment.Items.Clear();
+			strings = new string[device.equipmenttexts.Count];
+			device.equipmenttexts.Values.CopyTo(strings, 0);
+			comboBoxTransmitterEquipment.Items.AddRange(strings);
+			comboBoxTransmitterEquipment.SelectedIndex = i;
+
+			i = comboBoxPositionIdentification.SelectedIndex;
+			comboBoxPositionIdentification.Items.Clear();
+			strings = new string[device.identifications.Count];
+			device.identifications.Values.CopyTo(strings, 0);
+			comboBoxPositionIdentification.Items.AddRange(strings);
+			comboBoxPositionIdentification.SelectedIndex = i;
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+	}
+}

@@ -2,12 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Timers;
 using System.Windows.Forms;
-using TREX_2G_Programmer.Communications;
 using TREX_2G_Programmer.Core;
-using TREX_2G_Programmer.Tests;
 using TREX_2G_Programmer.Texts;
-using TREX_2G_Programmer.USB.DeviceNotification;
-using TREX_2G_Programmer.USB.HIDSupport;
 using TREX_2G_Programmer.Properties;
 
 namespace TREX_2G_Programmer

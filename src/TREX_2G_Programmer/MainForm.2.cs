@@ -6,7 +6,7 @@ using System.Linq;
 using TREX_2G_Programmer.IO;
 using TREX_2G_Programmer.Datatypes;
 using TREX_2G_Programmer.Texts;
-using TREX_2G_Programmer.Context;
+using TREX_2G_Programmer.Core;
 
 namespace TREX_2G_Programmer
 {
@@ -67,12 +67,12 @@ namespace TREX_2G_Programmer
                 writeToTREX2GToolStripMenuItem.Enabled = true;
                 fillFields();
 
-                string str = ((byte)Communication.readParamFromTrex2G(tmpBin, (uint)Address.EXTMEM_VERSION, 1)).ToString() + ".";
-                str += ((byte)Communication.readParamFromTrex2G(tmpBin, (uint)Address.EXTMEM_VERSION + 1, 1)).ToString();
+                string str = ((byte)Communication.readParamFromTrex2G(tmpBin, Constants.EXTFLASH_BASE_ADDR + Constants.EXTFLASH_VERSION, 1)).ToString() + ".";
+                str += ((byte)Communication.readParamFromTrex2G(tmpBin, (Constants.EXTFLASH_BASE_ADDR + Constants.EXTFLASH_VERSION) + 1, 1)).ToString();
                 textBoxTechnicalExtmemVersion.Text = str;
 
                 string codeString = "";
-                if (device.transmissionProtocol == (uint)TransmissionProtocol.AALRP) {
+                if (device.transmissionProtocol == Constants.RADIO_PROTOCOL_AALRP) {
                     codeString = device.getAalrpCode().ToString("X10");
                 }
                 else {

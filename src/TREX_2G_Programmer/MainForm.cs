@@ -7,7 +7,6 @@ using System.IO;
 using TREX_2G_Programmer.IO;
 using TREX_2G_Programmer.Texts;
 using TREX_2G_Programmer.Core;
-using TREX_2G_Programmer.Texts.Containers;
 using TREX_2G_Programmer.Properties;
 using System.Resources;
 

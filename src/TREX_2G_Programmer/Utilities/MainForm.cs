@@ -187,7 +187,7 @@ namespace TREX_2G_Programmer
 			if (dataGridViewAlarmtypes.SelectedRows.Count > 0)
 			{
 				uint row = (uint)dataGridViewAlarmtypes.SelectedRows[0].Index + 1;
-				Alarmtype at = device.alarmtypes[row];
+				AlarmType at = device.alarmtypes[row];
 				textBoxAlarmtypeItem.Text = row.ToString();
 
 				if (at.mode != 0)

@@ -28,7 +28,7 @@ namespace TREX_2G_Programmer.Tests
             }
         }
 
-        static void Edit(TREX2G d)
+        internal static void Edit(TREX2G d)
         {
             d.transmitters[1] = new Transmitter(0x1234567890, 12, 1, 1);
             d.transmitters[2] = new Transmitter(0xABCD, 0, 2, 2);

@@ -1,0 +1,204 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using TREX_2G_Programmer.Core;
+using TREX_2G_Programmer.IO;
+using Xunit;
+
+namespace TREX_2G_Programmer.Tests
+{
+    /// <summary>
+    /// The jobs that talk to a unit, on the simulated unit of stubs/NeatHID: its memory is the file NEATHID_UNIT.
+    /// </summary>
+    public class UnitJobsTests : IDisposable
+    {
+        readonly string unit = Path.Combine(Gui.Tmp, "unit.bin");
+        readonly string radio = Path.Combine(Gui.Tmp, "radio.txt");
+
+        public UnitJobsTests()
+        {
+            Environment.SetEnvironmentVariable("NEATHID_UNIT", unit);
+            Environment.SetEnvironmentVariable("NEATHID_RADIO", radio);
+            File.Delete(radio);
+        }
+
+        public void Dispose()
+        {
+            File.Delete(unit);
+        }
+
+        /// <summary>A unit whose parameters are the configuration file, placed at 0x2000, as the README makes one.</summary>
+        void Attach(string config)
+        {
+            byte[] cfg = File.ReadAllBytes(config);
+            byte[] mem = new byte[0x2000 + cfg.Length];
+            cfg.CopyTo(mem, 0x2000);
+            File.WriteAllBytes(unit, mem);
+        }
+
+        byte[] Memory(long at, int n)
+        {
+            byte[] mem = File.ReadAllBytes(unit), b = new byte[n];
+            Array.Copy(mem, at, b, 0, n);
+            return b;
+        }
+
+        void Poke(long at, params byte[] b)
+        {
+            using (FileStream fs = File.OpenWrite(unit))
+            {
+                fs.Seek(at, SeekOrigin.Begin);
+                fs.Write(b, 0, b.Length);
+            }
+        }
+
+        const long Extmem = 0x100000; // where the stand-in keeps the external flash (0x30000000) in its file
+
+        [Fact]
+        public void ReadLoadsTheUnitIntoEveryTab()
+        {
+            string saved = Path.Combine(Gui.Tmp, "onunit.Trex2g");
+            File.Delete(saved);
+            using (MainForm form = Gui.Open())
+            {
+                FileJobsTests.Edit(Gui.Get<TREX2G>(form, "device"));
+                Gui.Call(form, "doSave", saved);
+            }
+            Attach(saved);
+            Poke(0x3401, 3, 11);                // firmware 3.11: AALRP
+            Poke(0x3406, 0x00, 0x12, 0x34);     // serial number
+            Poke(Extmem, 2, 1);                 // interface 2.1
+            using (MainForm form = Gui.Open())
+            {
+                Gui.Click(form, "readFromTREX2GToolStripMenuItem_Click");
+                TREX2G device = Gui.Get<TREX2G>(form, "device");
+                Assert.Equal("Room 2", device.identifications[2]);
+                Assert.Equal(0x1234567890ul, device.transmitters[1].radiocode);
+                Assert.Equal("Help", device.assistancemenutexts[1]);
+                Assert.Equal(0x1234u, device.serialNbr);
+                Assert.Equal("1234567890", Gui.Get<DataGridView>(form, "dataGridViewTransmitters").Rows[0].Cells[1].Value.ToString().Substring(0, 10));
+                Assert.Equal("3.11", Gui.Get<TextBox>(form, "textBoxTechnicalFirmwareVersion").Text);
+                Assert.Equal("2.1", Gui.Get<TextBox>(form, "textBoxTechnicalExtmemVersion").Text);
+                Assert.Equal("Help", Gui.Get<DataGridView>(form, "dataGridViewFunctionsAssistanceMenuItems").Rows[0].Cells[3].Value);
+                Assert.True(form.Enabled); // the busy form is gone
+            }
+        }
+
+        [Fact]
+        public void WriteThenReadBackGivesTheSameSettings()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                Attach(Gui.Get<string>(form, "defaultConfig"));
+                TREX2G device = Gui.Get<TREX2G>(form, "device");
+                FileJobsTests.Edit(device);
+                Gui.Click(form, "writeToTREX2GToolStripMenuItem_Click");
+                using (MainForm back = Gui.Open())
+                {
+                    Gui.Click(back, "readFromTREX2GToolStripMenuItem_Click");
+                    Assert.Equal(Gui.Dump(device), Gui.Dump(Gui.Get<TREX2G>(back, "device")));
+                }
+            }
+        }
+
+        [Fact]
+        public void ClockSynchronizationSucceedsOnAnAttachedUnitOnly()
+        {
+            File.Delete(unit);
+            Assert.NotEqual(0, Communication.connect());
+            using (MainForm form = Gui.Open())
+            {
+                Attach(Gui.Get<string>(form, "defaultConfig"));
+                Assert.Equal(0, Communication.connect());
+                Assert.Equal(0, Communication.setTimeFromWindows());
+                Communication.disconnect();
+                Gui.Click(form, "syncTimeToolStripMenuItem_Click");
+            }
+        }
+
+        [Fact]
+        public void ReceiveFillsTheRadioCodeOrSaysNoneWasFound()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                Attach(Gui.Get<string>(form, "defaultConfig"));
+                File.WriteAllText(radio, "0000ABCD\n00001234\n");
+                Gui.Click(form, "buttonTransmitterReceive_Click");
+                Assert.Equal("000000ABCD", Gui.Get<UnsignedTextbox>(form, "unsignedTextboxTransmitterRadioID").Text);
+                Assert.Equal("00001234\n", File.ReadAllText(radio));
+
+                File.WriteAllText(radio, "");
+                Gui.Click(form, "buttonTransmitterReceive_Click");
+                Assert.Equal("0000000000", Gui.Get<UnsignedTextbox>(form, "unsignedTextboxTransmitterRadioID").Text);
+                Assert.Equal("No transmitter found", Gui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabelBottom").Text);
+            }
+        }
+
+        [Fact]
+        public void ProductNumberAndParamAreaSizeAreReadFromTheUnit()
+        {
+            string cfg = Path.Combine(Gui.Tmp, "texts.Trex2g");
+            File.Delete(cfg);
+            using (MainForm form = Gui.Open())
+            {
+                string tmpBin = Gui.Get<string>(form, "tmpBin");
+                Attach(Gui.Get<string>(form, "defaultConfig"));
+                Assert.Equal(0, Communication.connect());
+                uint area = Communication.readParamFromTrex2G(tmpBin, 0x3606, 2);
+                Assert.Equal(area + 2, Communication.getParamAreaSizeFromTrex2G(tmpBin)); // no assistance texts
+
+                TREX2G device = Gui.Get<TREX2G>(form, "device");
+                device.assistancemenutexts[1] = "Help";
+                device.assistancemenutexts[2] = "Call nurse";
+                Gui.Call(form, "doSave", cfg);
+                Attach(cfg);
+                Poke(0x3409, 33);
+                area = Communication.readParamFromTrex2G(tmpBin, 0x3606, 2);
+                // count, two offsets, then each text: its length and two bytes a character
+                Assert.Equal(area + 2 + 4 + (1 + 8) + (1 + 20), Communication.getParamAreaSizeFromTrex2G(tmpBin));
+                Assert.Equal(33u, Communication.readParamFromTrex2G(tmpBin, 0x3409, 1)); // a HOME 2G: refused
+                Communication.disconnect();
+            }
+        }
+
+        [Fact]
+        public void FirmwareUpgradeChecksVersionsAndProgramsBothMemories()
+        {
+            string app = Path.Combine(Gui.Tmp, "app.bin"), iface = Path.Combine(Gui.Tmp, "iface.Trex2g-I");
+            byte[] appBytes = new byte[0x1100], ifaceBytes = new byte[300];
+            appBytes[0x1000] = 2; appBytes[0x1001] = 5; appBytes[0x1002] = 0x20; appBytes[7] = 0xAA;
+            ifaceBytes[0] = 3; ifaceBytes[1] = 0; ifaceBytes[299] = 0x55;
+            File.WriteAllBytes(app, appBytes);
+            File.WriteAllBytes(iface, ifaceBytes);
+            using (MainForm main = Gui.Open())
+            using (UpgradeForm form = new UpgradeForm(Gui.Get<string>(main, "workDir")))
+            {
+                string workDir = Gui.Get<string>(main, "workDir");
+                Attach(Gui.Get<string>(main, "defaultConfig"));
+                Poke(0x3401, 2, 3);
+                Poke(Extmem, 2, 1);
+                form.Show();
+                Gui.Click(form, "buttonCheck_Click");
+                Assert.Equal("2.3", Gui.Get<TextBox>(form, "textBoxAppSwCurrMajor").Text + "." + Gui.Get<TextBox>(form, "textBoxAppSwCurrMinor").Text);
+                Assert.Equal("2.1", Gui.Get<TextBox>(form, "textBoxExtmemCurrMajor").Text + "." + Gui.Get<TextBox>(form, "textBoxExtmemCurrMinor").Text);
+
+                Assert.True((bool)Gui.Call(form, "handleNewAppSw", app));
+                Assert.Equal("5", Gui.Get<TextBox>(form, "textBoxAppSwNewMinor").Text);
+                Assert.True(Gui.Get<Button>(form, "buttonWrite").Enabled);
+                Gui.Call(form, "handleNewExtmem", iface);
+                Assert.False(Gui.Get<Button>(form, "buttonWrite").Enabled); // majors 2 and 3
+                Assert.True((bool)Gui.Call(form, "checkProductType"));
+
+                // as Write does
+                Assert.True(Programming.executeBootloader());
+                Assert.True(Programming.programAppSw(app));
+                Assert.True(Programming.setAppstatusLoaded());
+                Assert.True(Programming.programExtflash(iface, workDir));
+                Assert.Equal(appBytes, Memory(0x10000, appBytes.Length));
+                Assert.Equal(ifaceBytes, Memory(Extmem, ifaceBytes.Length));
+                Assert.Equal(3, Memory(0x3405, 1)[0]); // app status: configuration loaded
+                Assert.Equal(3, Programming.readByteFromTREX2G((int)Programming.EXTFLASH_BASEADDR, workDir));
+            }
+        }
+    }
+}

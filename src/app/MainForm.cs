@@ -153,21 +153,21 @@ namespace TREX_2G_Programmer
 			strings = new string[device.identifications.Count];
 			device.identifications.Values.CopyTo(strings, 0);
 			comboBoxTransmitterIdentification.Items.AddRange(strings);
-			comboBoxTransmitterIdentification.SelectedIndex = i;
+			comboBoxTransmitterIdentification.SelectedIndex = Math.Min(i, comboBoxTransmitterIdentification.Items.Count - 1);
 
 			i = comboBoxTransmitterEquipment.SelectedIndex;
 			comboBoxTransmitterEquipment.Items.Clear();
 			strings = new string[device.equipmenttexts.Count];
 			device.equipmenttexts.Values.CopyTo(strings, 0);
 			comboBoxTransmitterEquipment.Items.AddRange(strings);
-			comboBoxTransmitterEquipment.SelectedIndex = i;
+			comboBoxTransmitterEquipment.SelectedIndex = Math.Min(i, comboBoxTransmitterEquipment.Items.Count - 1);
 
 			i = comboBoxPositionIdentification.SelectedIndex;
 			comboBoxPositionIdentification.Items.Clear();
 			strings = new string[device.identifications.Count];
 			device.identifications.Values.CopyTo(strings, 0);
 			comboBoxPositionIdentification.Items.AddRange(strings);
-			comboBoxPositionIdentification.SelectedIndex = i;
+			comboBoxPositionIdentification.SelectedIndex = Math.Min(i, comboBoxPositionIdentification.Items.Count - 1);
 		}
 
 		protected override void Dispose(bool disposing)

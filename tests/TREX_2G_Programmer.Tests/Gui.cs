@@ -1,9 +1,11 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using TREX_2G_Programmer.Core;
 
 namespace TREX_2G_Programmer.Tests
 {
@@ -43,6 +45,50 @@ namespace TREX_2G_Programmer.Tests
         public static void Click(object o, string handler)
         {
             Call(o, handler, o, EventArgs.Empty);
+        }
+
+        /// <summary>Runs a step of the program, closing each message box it shows; returns their texts.</summary>
+        public static List<string> Answering(Action step)
+        {
+            List<string> shown = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in new ArrayList(Application.OpenForms))
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        shown.Add((string)Get<string>(f, "msgbox_text"));
+                        f.Close();
+                    }
+            };
+            timer.Start();
+            try { step(); }
+            finally { timer.Dispose(); }
+            return shown;
+        }
+
+        /// <summary>Types into a box as a user does: the box has the focus.</summary>
+        public static void Type(Control box, string text)
+        {
+            box.Focus();
+            box.Text = text;
+        }
+
+        /// <summary>Selects a row as a click on it does.</summary>
+        public static void Select(DataGridView grid, int row)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+        }
+
+        /// <summary>Saves as File > Save does and reads the file back.</summary>
+        public static TREX2G Saved(MainForm form)
+        {
+            string path = Path.Combine(Tmp, "edited.Trex2g");
+            File.Delete(path);
+            Call(form, "doSave", path);
+            TREX2G saved = new TREX2G();
+            new TREX_2G_Programmer.IO.ConfigurationReader(saved).readTREX2GConfig(path);
+            return saved;
         }
 
         /// <summary>Every public field of the configuration, nested, as text: two equal dumps are equal configurations.</summary>

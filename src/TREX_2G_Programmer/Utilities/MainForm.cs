@@ -56,6 +56,10 @@ namespace TREX_2G_Programmer
 					}
 					
 					device.identifications.Remove((uint)device.identifications.Count);
+					foreach (Transmitter t in device.transmitters.Values)
+						if (t.textnbr > row) t.textnbr--;
+					foreach (Position p in device.positions.Values)
+						if (p.textnbr > row) p.textnbr--;
 					//clear last textbox if other box is removed
 					dataGridViewIdentifications.Rows[device.identifications.Count].Cells[1].Value = "";
 					refreshStrings();

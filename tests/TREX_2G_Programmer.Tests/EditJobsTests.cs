@@ -1,0 +1,241 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using TREX_2G_Programmer.Core;
+using TREX_2G_Programmer.Datatypes;
+using Xunit;
+
+namespace TREX_2G_Programmer.Tests
+{
+    /// <summary>The editing jobs of the tabs, through MainForm's own handlers, checked in the saved file.</summary>
+    public class EditJobsTests
+    {
+        static T C<T>(MainForm form, string name) { return Gui.Get<T>(form, name); }
+
+        static void WithTexts(MainForm form)
+        {
+            TREX2G device = C<TREX2G>(form, "device");
+            device.identifications[1] = "Room 1";
+            device.identifications[2] = "Room 2";
+            device.identifications[3] = "Room 3";
+            device.equipmenttexts[1] = "Pendant";
+            device.equipmenttexts[2] = "Door";
+            device.equipments[1].textnbr = 1;
+            device.equipments[1].acousticalind = 1;
+            device.equipments[2].textnbr = 2;
+            device.equipments[2].acousticalind = 2;
+            Gui.Call(form, "refreshStrings");
+        }
+
+        static List<string> UpdateTransmitter(MainForm form, int row, string code, int equipment, int identification, string number)
+        {
+            return Gui.Answering(() =>
+            {
+                Gui.Select(C<DataGridView>(form, "dataGridViewTransmitters"), row);
+                C<UnsignedTextbox>(form, "unsignedTextboxTransmitterRadioID").Text = code;
+                C<ComboBox>(form, "comboBoxTransmitterEquipment").SelectedIndex = equipment;
+                C<ComboBox>(form, "comboBoxTransmitterIdentification").SelectedIndex = identification;
+                C<UnsignedTextbox>(form, "unsignedTextboxTransmitterNumber").Text = number;
+                Gui.Click(form, "buttonTransmitterUpdate_Click");
+            });
+        }
+
+        [Fact]
+        public void TransmittersAreUpdatedMovedAndRemoved()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                WithTexts(form);
+                DataGridView grid = C<DataGridView>(form, "dataGridViewTransmitters");
+                Assert.Empty(UpdateTransmitter(form, 0, "A1", 0, 0, "11"));
+                Assert.Empty(UpdateTransmitter(form, 1, "1234567890", 1, 1, "12"));
+                Assert.Empty(UpdateTransmitter(form, 2, "C3", 0, 2, ""));
+                Assert.Equal("Door", grid.Rows[1].Cells[2].Value);
+                Gui.Select(grid, 0);
+                Gui.Click(form, "buttonTransmitterDown_Click");   // 2 1 3
+                Gui.Select(grid, 2);
+                Gui.Click(form, "buttonTransmitterUp_Click");     // 2 3 1
+                Gui.Select(grid, 0);
+                Gui.Click(form, "buttonTransmitterRemove_Click"); // 3 1
+                Assert.Equal("00000000C3", grid.Rows[0].Cells[1].Value);
+
+                TREX2G saved = Gui.Saved(form);
+                Assert.Equal(0xC3ul, saved.transmitters[1].radiocode);
+                Assert.Equal(3u, saved.transmitters[1].textnbr);
+                Assert.Equal(0u, saved.transmitters[1].usernbr);
+                Assert.Equal(0xA1ul, saved.transmitters[2].radiocode);
+                Assert.Equal(1u, saved.transmitters[2].equipment);
+                Assert.Equal(11u, saved.transmitters[2].usernbr);
+                Assert.Equal(0ul, saved.transmitters[3].radiocode);
+            }
+        }
+
+        [Fact]
+        public void TransmitterUpdateRefusesBadCodesAndGaps()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                WithTexts(form);
+                UpdateTransmitter(form, 0, "A1", 0, 0, "");
+                Assert.Equal(new[] { "A transmitter with this radio code already exists." }, UpdateTransmitter(form, 1, "A1", 0, 0, ""));
+                Assert.Equal(new[] { "Illegal radio code." }, UpdateTransmitter(form, 1, "FFFF", 0, 0, ""));
+                Assert.Equal(new[] { "Empty rows are not allowed before this item. Use the first empty row." }, UpdateTransmitter(form, 2, "B2", 0, 0, ""));
+                Assert.Empty(UpdateTransmitter(form, 0, "A1", 1, 1, "5")); // its own code again
+                TREX2G saved = Gui.Saved(form);
+                Assert.Equal(2u, saved.transmitters[1].equipment);
+                Assert.Equal(0ul, saved.transmitters[2].radiocode);
+                Assert.Equal(0ul, saved.transmitters[3].radiocode);
+            }
+        }
+    
+        static List<string> UpdatePosition(MainForm form, int row, string code, int identification, string number)
+        {
+            return Gui.Answering(() =>
+            {
+                Gui.Select(C<DataGridView>(form, "dataGridViewPositions"), row);
+                C<UnsignedTextbox>(form, "unsignedTextboxPositionID").Text = code;
+                C<ComboBox>(form, "comboBoxPositionIdentification").SelectedIndex = identification;
+                C<UnsignedTextbox>(form, "unsignedTextboxPositionNumber").Text = number;
+                Gui.Click(form, "buttonPositionUpdate_Click");
+            });
+        }
+
+        [Fact]
+        public void PositionsAreUpdatedMovedAndRemoved()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                WithTexts(form);
+                DataGridView grid = C<DataGridView>(form, "dataGridViewPositions");
+                Assert.Empty(UpdatePosition(form, 0, "0101", 0, "1"));
+                Assert.Empty(UpdatePosition(form, 1, "0202", 1, "2"));
+                Assert.Equal(new[] { "Empty rows are not allowed before this item. Use the first empty row." }, UpdatePosition(form, 3, "0404", 0, ""));
+                Assert.Equal(new[] { "Illegal position code." }, UpdatePosition(form, 2, "0", 0, ""));
+                Assert.Empty(UpdatePosition(form, 2, "0303", 2, ""));
+                Gui.Select(grid, 2);
+                Gui.Click(form, "buttonPositionUp_Click");     // 1 3 2
+                Gui.Select(grid, 0);
+                Gui.Click(form, "buttonPositionDown_Click");   // 3 1 2
+                Gui.Select(grid, 2);
+                Gui.Click(form, "buttonPositionRemove_Click"); // 3 1
+                Assert.Equal("Room 3", grid.Rows[0].Cells[2].Value);
+
+                TREX2G saved = Gui.Saved(form);
+                Assert.Equal(0x0303u, saved.positions[1].positioncode);
+                Assert.Equal(3u, saved.positions[1].textnbr);
+                Assert.Equal(0x0101u, saved.positions[2].positioncode);
+                Assert.Equal(1u, saved.positions[2].usernbr);
+                Assert.Equal(0u, saved.positions[3].positioncode);
+            }
+        }
+
+        static List<string> EditIdentification(MainForm form, int row, string text)
+        {
+            DataGridView grid = C<DataGridView>(form, "dataGridViewIdentifications");
+            return Gui.Answering(() =>
+            {
+                grid.CurrentCell = grid.Rows[row].Cells[1];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = text;
+                grid.EndEdit();
+            });
+        }
+
+        [Fact]
+        public void IdentificationsAreAddedChangedAndRemovedWhenUnused()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                TREX2G device = C<TREX2G>(form, "device");
+                DataGridView grid = C<DataGridView>(form, "dataGridViewIdentifications");
+                Assert.Empty(EditIdentification(form, 0, "Room 1"));
+                Assert.Empty(EditIdentification(form, 5, "Room 2")); // lands in the first free row
+                Assert.Empty(EditIdentification(form, 2, "Room 3"));
+                Assert.Empty(EditIdentification(form, 1, "Room 2b"));
+                Assert.Equal("Room 2b", grid.Rows[1].Cells[1].Value);
+                UpdateTransmitter(form, 0, "A1", -1, 2, "");          // uses Room 3
+                Assert.Equal(new[] { "The identification is used by a transmitter or a position and can not be removed." },
+                    EditIdentification(form, 2, ""));
+                Assert.Equal("Room 3", grid.Rows[2].Cells[1].Value);
+                Assert.Empty(EditIdentification(form, 0, ""));        // Room 1 is free
+                Assert.Equal("Room 3", C<DataGridView>(form, "dataGridViewTransmitters").Rows[0].Cells[3].Value);
+                Gui.Type(C<TextBox>(form, "textBoxIdentificationsName"), "Ward 7");
+
+                TREX2G saved = Gui.Saved(form);
+                Assert.Equal(new[] { "Room 2b", "Room 3" }, new List<string>(saved.identifications.Values));
+                Assert.Equal("Room 3", saved.identifications[saved.transmitters[1].textnbr]);
+                Assert.StartsWith("Ward 7", saved.unitName);
+            }
+        }
+
+        static List<string> UpdateEquipment(MainForm form, int row, string text, int acoustic)
+        {
+            return Gui.Answering(() =>
+            {
+                Gui.Select(C<DataGridView>(form, "dataGridViewEquipments"), row);
+                C<TextBox>(form, "textBoxEquipmentText").Text = text;
+                C<ComboBox>(form, "comboBoxEquipmentAcoustic").SelectedIndex = acoustic;
+                Gui.Click(form, "buttonEquipmentUpdate_Click");
+            });
+        }
+
+        [Fact]
+        public void EquipmentsAreUpdatedAndRemovedWhenUnused()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                DataGridView grid = C<DataGridView>(form, "dataGridViewEquipments");
+                Assert.Empty(UpdateEquipment(form, 0, "Pendant", 0));
+                Assert.Empty(UpdateEquipment(form, 1, "Door", 1));
+                Assert.Empty(UpdateEquipment(form, 2, "Bed", 2));
+                Assert.Equal(new[] { "The equipment text must not be empty." }, UpdateEquipment(form, 3, "", 0));
+                Assert.Empty(UpdateEquipment(form, 1, "Front door", 1));
+                UpdateTransmitter(form, 0, "A1", 2, -1, "");            // uses Bed
+                Gui.Select(grid, 2);
+                Assert.Equal(new[] { "The equipment is used by a transmitter and can not be removed." },
+                    Gui.Answering(() => Gui.Click(form, "buttonEquipmentRemove_Click")));
+                Gui.Select(grid, 1);
+                Assert.Empty(Gui.Answering(() => Gui.Click(form, "buttonEquipmentRemove_Click")));
+                Assert.Equal("Bed", grid.Rows[1].Cells[1].Value);
+
+                TREX2G saved = Gui.Saved(form);
+                Assert.Equal(new[] { "Pendant", "Bed" }, new List<string>(saved.equipmenttexts.Values));
+                Assert.Equal(3u, saved.equipments[2].acousticalind);
+                Assert.Equal("Bed", saved.equipmenttexts[saved.transmitters[1].equipment]);
+            }
+        }
+
+        static List<string> UpdateAlarmtype(MainForm form, int row, string id, string text, int acoustic, bool retransmit)
+        {
+            return Gui.Answering(() =>
+            {
+                Gui.Select(C<DataGridView>(form, "dataGridViewAlarmtypes"), row);
+                C<UnsignedTextbox>(form, "unsignedTextboxAlarmtypeID").Text = id;
+                C<TextBox>(form, "textBoxAlarmtypeText").Text = text;
+                C<ComboBox>(form, "comboBoxAlarmtypeAcoustic").SelectedIndex = acoustic;
+                C<CheckBox>(form, "checkBoxAlarmtypeRetransmit").Checked = retransmit;
+                Gui.Click(form, "buttonAlarmtypeUpdate_Click");
+            });
+        }
+
+        [Fact]
+        public void AlarmTypesAreUpdatedWithoutDuplicateIdsAndRemoved()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                Assert.Empty(UpdateAlarmtype(form, 0, "5", "Fire", 0, false));
+                Assert.Empty(UpdateAlarmtype(form, 1, "9", "Fall", 2, true));
+                Assert.Equal(new[] { "An alarm type with this ID already exists." }, UpdateAlarmtype(form, 2, "9", "Door", 1, false));
+                Assert.Equal(new[] { "The alarm type text must not be empty." }, UpdateAlarmtype(form, 2, "7", "", 1, false));
+                Assert.Empty(UpdateAlarmtype(form, 2, "7", "Door", 1, false));
+                Gui.Select(C<DataGridView>(form, "dataGridViewAlarmtypes"), 0);
+                Gui.Click(form, "buttonAlarmtypeRemove_Click");
+
+                TREX2G saved = Gui.Saved(form);
+                Assert.Equal(0u, saved.alarmtypes[3].mode);
+                AlarmType door = saved.alarmtypes[1], fall = saved.alarmtypes[2];   // in the file by id
+                Assert.Equal(new object[] { 7u, 1u, 1u, "Door" }, new object[] { door.id, door.mode, door.acousticalind, saved.alarmtypetexts[door.textnbr] });
+                Assert.Equal(new object[] { 9u, 2u, 2u, "Fall" }, new object[] { fall.id, fall.mode, fall.acousticalind, saved.alarmtypetexts[fall.textnbr] });
+            }
+        }
+    }
+}

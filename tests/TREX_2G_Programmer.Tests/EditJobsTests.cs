@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TREX_2G_Programmer.Core;
@@ -235,6 +236,196 @@ namespace TREX_2G_Programmer.Tests
                 AlarmType door = saved.alarmtypes[1], fall = saved.alarmtypes[2];   // in the file by id
                 Assert.Equal(new object[] { 7u, 1u, 1u, "Door" }, new object[] { door.id, door.mode, door.acousticalind, saved.alarmtypetexts[door.textnbr] });
                 Assert.Equal(new object[] { 9u, 2u, 2u, "Fall" }, new object[] { fall.id, fall.mode, fall.acousticalind, saved.alarmtypetexts[fall.textnbr] });
+            }
+        }
+    
+        static void Tab(MainForm form, string page)
+        {
+            C<TabControl>(form, "tabControlMain").SelectedTab = C<TabPage>(form, page);
+        }
+
+        [Fact]
+        public void IndicationsReachTheSavedFile()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                Tab(form, "tabPageIndications");
+                C<ComboBox>(form, "comboBoxSignaltypesLevelType2").SelectedIndex = 3;
+                C<ComboBox>(form, "comboBoxSignaltypesSignalType2").SelectedIndex = 2;
+                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxSignaltypesBetweenPrimaryType2"), "7");
+                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxSignaltypesNbrPrimaryType2"), "4");
+                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxSignaltypesBetweenSecondaryType2"), "20");
+                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxSignaltypesNbrSecondaryType2"), "9");
+                C<ComboBox>(form, "comboBoxSignaltypesOverrideType2").SelectedIndex = 1;
+                C<ComboBox>(form, "comboBoxIndicationsVibrator").SelectedIndex = 0;
+                C<ComboBox>(form, "comboBoxIndicationsVibratorProfile").SelectedIndex = 2;
+                C<ComboBox>(form, "comboBoxIndicationsBacklight").SelectedIndex = 0;
+                C<ComboBox>(form, "comboBoxIndicationsBacklightDuration").SelectedIndex = 3;
+                C<ComboBox>(form, "comboBoxIndicationsLEDFlash").SelectedIndex = 1;
+                C<ComboBox>(form, "comboBoxIndicationsGlobalSoundlevel").SelectedIndex = 1;
+                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxIndicationBatteryWarningInterval"), "30");
+
+                TREX2G saved = Gui.Saved(form);
+                SignalType st = saved.signalTypes[1];
+                Assert.Equal(new uint[] { 3, 4, 7, 4, 20, 9, 1 }, new[] { st.level, st.type, st.primaryInterval, st.primaryCount, st.secondaryInterval, st.secondaryCount, st.overrideSilent });
+                Assert.Equal(new uint[] { 0, 40, 50, 4, 1, 20, 60, 1, 30 }, new[] { saved.vibrationEnabled, saved.vibrationDuration, saved.vibrationInterval, saved.vibrationCount,
+                    saved.lightMode, saved.autoLightDuration, saved.ledFlashTotal, saved.globalSoundLevel, saved.batteryWarningInterval });
+            }
+        }
+    
+        static List<string> Edit(DataGridView grid, int row, int column, object value)
+        {
+            return Gui.Answering(() =>
+            {
+                grid.CurrentCell = grid.Rows[row].Cells[column];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = (string)value;
+                grid.EndEdit();
+            });
+        }
+
+        [Fact]
+        public void FunctionsReachTheSavedFile()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                Tab(form, "tabPageFunctions");
+                C<ComboBox>(form, "comboBoxFunctionsDateformat").SelectedIndex = 4;
+                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxFunctionsPassword"), "4321");
+                C<ComboBox>(form, "comboBoxFunctionsAlarmdisplay").SelectedIndex = 1;
+                Gui.Type(C<MaskedTextBox>(form, "maskedTextBoxFunctionsAssistanceButtonDelay"), "3.5");
+                C<CheckBox>(form, "checkBoxFunctionsAssistanceAutoRadioCode").Checked = false;
+                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxFunctionsAssistanceRadiocode"), "ABCDE");
+                C<ComboBox>(form, "comboBoxFunctionsAssistanceAlarmtype").SelectedIndex = 2;
+                C<CheckBox>(form, "checkBoxFunctionsAssistanceMenuEnabled").Checked = true;
+                DataGridView menu = C<DataGridView>(form, "dataGridViewFunctionsAssistanceMenuItems");
+                Assert.Empty(Edit(menu, 0, 3, "Help"));
+                Assert.Equal(new[] { "Empty rows are not allowed before this item. Use the first empty row." }, Edit(menu, 2, 3, "Nurse"));
+                Assert.Empty(Edit(menu, 1, 3, "Nurse"));
+
+                C<ComboBox>(form, "comboBoxFunctionsSendResetalarm").SelectedIndex = 1;
+                C<ComboBox>(form, "comboBoxFunctionsResetCodeToSend").SelectedIndex = 2;
+                C<CheckBox>(form, "checkBoxFunctionsResetAutoRadioCode").Checked = false;
+                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxFunctionsResetAlarmcode"), "1234");
+                C<ComboBox>(form, "comboBoxFunctionsEraseAlarmAfterReset").SelectedIndex = 1;
+
+                C<ComboBox>(form, "comboBoxFunctionsSendRetransmissions").SelectedIndex = 1;
+                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxFunctionsRetransmissionDelay"), "15");
+                C<ComboBox>(form, "comboBoxFunctionsRetransmissionCodeToSend").SelectedIndex = 1;
+                C<ComboBox>(form, "comboBoxFunctionsRetransmissionAlarmtype").SelectedIndex = 3;
+                C<CheckBox>(form, "checkBoxFunctionsRetransmitAutoRadioCode").Checked = false;
+                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxFunctionsRetransmissionAlarmcode"), "BEEF");
+
+                TREX2G s = Gui.Saved(form);
+                Assert.Equal(new uint[] { 5, 4321, 1, 35, 2, 1 }, new[] { s.dateFormat, s.password, s.logMode, s.assistanceButtonDelay, s.genericAlarmTypes[0], s.assistanceMenuEnabled });
+                Assert.Equal(new ulong[] { 0xABCDE, 0x1234, 0xBEEF }, new[] { s.genericRadioCodes[0], s.genericRadioCodes[1], s.genericRadioCodes[2] });
+                Assert.Equal(new[] { "Help", "Nurse" }, new List<string>(s.assistancemenutexts.Values));
+                Assert.Equal(new uint[] { 1, 2, 1, 1, 900, 1, 3 }, new[] { s.sendResetAlarms, s.resetAlarmMode, s.receiveResetAlarms,
+                    s.sendRetransmissions, s.retransmissionDelay, s.retransmissionMode, s.genericAlarmTypes[2] });
+            }
+        }
+
+        [Fact]
+        public void RadioSettingsReachTheSavedFile()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                Tab(form, "tabPageRadio");
+                List<string> shown = Gui.Answering(() =>
+                {
+                    C<ComboBox>(form, "comboBoxRadioFrequencyBand").SelectedIndex = 13;
+                    C<ComboBox>(form, "comboBoxRadioReceiveMode").SelectedIndex = 1;
+                    C<ComboBox>(form, "comboBoxRadioConfiguration").SelectedIndex = 0;
+                    Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxRadioShortTransmissions"), "5");
+                    Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxRadioLongTransmissions"), "2");
+                    Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxRadioInhibitTime"), "30");
+                    C<ComboBox>(form, "comboBoxTransmissionProtocol").SelectedIndex = 1;
+                    C<ComboBox>(form, "comboBoxReceptionProtocol").SelectedIndex = 2;
+                });
+                Assert.Empty(shown);
+                TREX2G s = Gui.Saved(form);
+                Assert.Equal(new uint[] { Constants.FREQUENCY_916_2, 1, 1, 5, 2, 30, Constants.RADIO_PROTOCOL_AALRP, Constants.RADIO_PROTOCOL_NRTP_AALRP },
+                    new[] { s.frequencyBand, s.receiveAllMode, s.ackRadioCodes, s.nbrShortTx, s.nbrLongTx, s.inhibitTime, s.transmissionProtocol, s.receptionProtocol });
+            }
+        }
+
+        [Fact]
+        public void ProtocolRulesOfTheRadioTab()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                TREX2G device = C<TREX2G>(form, "device");
+                ComboBox tx = C<ComboBox>(form, "comboBoxTransmissionProtocol"), rx = C<ComboBox>(form, "comboBoxReceptionProtocol");
+                Assert.Equal(new[] { "The transmission protocol is not received with this reception protocol." }, Gui.Answering(() => rx.SelectedIndex = 1));
+                Assert.Equal(new object[] { 0, 0u }, new object[] { rx.SelectedIndex, device.receptionProtocol });
+
+                Assert.Empty(Gui.Answering(() => { tx.SelectedIndex = 1; rx.SelectedIndex = 1; }));
+                Assert.Equal(new[] { "NRTP reception is kept on while NRTP is the transmission protocol." }, Gui.Answering(() => tx.SelectedIndex = 0));
+                Assert.Equal(new object[] { 0, 0u, 0u }, new object[] { rx.SelectedIndex, device.receptionProtocol, device.transmissionProtocol });
+
+                device.serialNbr = 1234;       // a unit whose firmware 3.10 lacks AALRP
+                device.compatibilityVersion = 3;
+                device.subVersion = 10;
+                Assert.Equal(new[] { "The firmware of this TREX 2G does not support AALRP." }, Gui.Answering(() => tx.SelectedIndex = 1));
+                Assert.Equal(new object[] { 0, 0u }, new object[] { tx.SelectedIndex, device.transmissionProtocol });
+            }
+        }
+
+        [Fact]
+        public void RfidSettingsReachTheSavedFile()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                Tab(form, "tabPageRFID");
+                C<CheckBox>(form, "checkBoxRFIDEnabled").Checked = true;
+                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxRFIDInactivityAfterRx"), "12");
+                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxRFIDRadioInactivityAfterTx"), "34");
+                C<CheckBox>(form, "checkBoxRFIDTxExtended").Checked = true;
+                C<CheckBox>(form, "checkBoxRFIDIgnorePersonnelPositions").Checked = true;
+                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxRFIDCode1"), "1A2B");
+                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxRFIDCode8"), "FFFE");
+                C<CheckBox>(form, "checkBoxRFIDZone0").Checked = true;
+                C<CheckBox>(form, "checkBoxRFIDZone5").Checked = true;
+                C<CheckBox>(form, "checkBoxRFIDZoneF").Checked = true;
+
+                TREX2G s = Gui.Saved(form);
+                Assert.Equal(new uint[] { 1, 12, 34, 1, 1, 0x1A2B, 0, 0xFFFE, 0x8021 }, new[] { s.rfidRxEnabled, s.rfidInactivityPeriod, s.rfidRadioInactivityPeriod,
+                    s.rfidExtendedMessages, s.rfidIgnorePersonnelPositions, s.rfidCodes[0], s.rfidCodes[1], s.rfidCodes[7], s.rfidZones });
+                C<CheckBox>(form, "checkBoxRFIDZone5").Checked = false;
+                Assert.Equal(0x8001u, C<TREX2G>(form, "device").rfidZones);
+            }
+        }
+
+        /// <summary>Each choice sets the unit's number for it, and reading that number back selects the same choice.</summary>
+        static void RoundTrip(MainForm form, ComboBox box, Func<uint> read, Action<uint> write, uint[] numbers)
+        {
+            for (int i = 0; i < box.Items.Count; i++)
+            {
+                box.SelectedIndex = i;
+                uint number = read();
+                Assert.Equal(numbers[i], number);
+                box.SelectedIndex = (i + 1) % box.Items.Count;
+                write(number);
+                Gui.Call(form, "clearFields");
+                Gui.Call(form, "fillFields");
+                Assert.Equal(i, box.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void DateFormatAndFrequencyBandMappings()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                TREX2G d = C<TREX2G>(form, "device");
+                ComboBox bands = C<ComboBox>(form, "comboBoxRadioFrequencyBand");
+                List<uint> byName = new List<uint>();
+                foreach (string band in bands.Items)   // "868.2/868.4 MHz" is FREQUENCY_868_2_868_4
+                    byName.Add((uint)typeof(Constants).GetField("FREQUENCY_" + band.Replace(" MHz", "").Replace('.', '_').Replace('/', '_')).GetValue(null));
+                RoundTrip(form, bands, () => d.frequencyBand, v => d.frequencyBand = v, byName.ToArray());
+                // the unit numbers the formats four to a separator style, the fourth unused
+                RoundTrip(form, C<ComboBox>(form, "comboBoxFunctionsDateformat"), () => d.dateFormat, v => d.dateFormat = v,
+                    new uint[] { 0, 1, 2, 4, 5, 6, 8, 9, 10, 12, 13, 14 });
             }
         }
     }

@@ -28,6 +28,22 @@ namespace TREX_2G_Programmer.Tests
             }
         }
 
+        [Fact]
+        public void StartWithACorruptFileSaysSoAndStartsANewConfiguration()
+        {
+            string path = TmpFile("corrupt.Trex2g");
+            byte[] b = new byte[6000];
+            b[2564 * 2 + 1] = 8;
+            File.WriteAllBytes(path, b);
+            MainForm form = null;
+            Assert.Equal(new[] { "Configuration file: ?" }, Gui.Answering(() => form = Gui.Open(path)));
+            using (form)
+            {
+                Assert.Equal("TREX 2G Programmer", form.Text);
+                Assert.Equal(60u, Gui.Get<TREX2G>(form, "device").batteryWarningInterval);
+            }
+        }
+
         internal static void Edit(TREX2G d)
         {
             d.transmitters[1] = new Transmitter(0x1234567890, 12, 1, 1);

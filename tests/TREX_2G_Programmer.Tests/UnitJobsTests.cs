@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using TREX_2G_Programmer.Core;
@@ -102,17 +103,41 @@ namespace TREX_2G_Programmer.Tests
         }
 
         [Fact]
-        public void ClockSynchronizationSucceedsOnAnAttachedUnitOnly()
+        public void ClockIsSynchronized()
         {
-            File.Delete(unit);
-            Assert.NotEqual(0, Communication.connect());
             using (MainForm form = Gui.Open())
             {
                 Attach(Gui.Get<string>(form, "defaultConfig"));
-                Assert.Equal(0, Communication.connect());
-                Assert.Equal(0, Communication.setTimeFromWindows());
-                Communication.disconnect();
-                Gui.Click(form, "syncTimeToolStripMenuItem_Click");
+                Assert.Empty(Gui.Answering(() => Gui.Click(form, "syncTimeToolStripMenuItem_Click")));
+                Assert.True(Programming.sendSystemTime());   // as the firmware upgrade does
+            }
+        }
+
+        [Fact]
+        public void WithoutAUnitEachJobSaysItCouldNotConnect()
+        {
+            File.Delete(unit);
+            string[] couldNot = { "Could not connect to the TREX 2G. Check the USB cable." };
+            using (MainForm form = Gui.Open())
+            using (UpgradeForm upgrade = new UpgradeForm(Gui.Get<string>(form, "workDir")))
+            {
+                foreach (string job in new[] { "readFromTREX2GToolStripMenuItem_Click", "writeToTREX2GToolStripMenuItem_Click",
+                                               "syncTimeToolStripMenuItem_Click", "buttonTransmitterReceive_Click" })
+                    Assert.Equal(couldNot, Gui.Answering(() => Gui.Click(form, job)));
+                Assert.Equal(couldNot, Gui.Answering(() => Gui.Click(upgrade, "buttonCheck_Click")));
+            }
+        }
+
+        [Fact]
+        public void ReadRefusesAUnitThatIsNotATrex2G()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                Attach(Gui.Get<string>(form, "defaultConfig"));
+                Poke(0x3409, 33);
+                Poke(0x2000, 0x12, 0x34);   // a transmitter that must not arrive
+                Assert.Equal(new[] { "The attached product is a HOME 2G" }, Gui.Answering(() => Gui.Click(form, "readFromTREX2GToolStripMenuItem_Click")));
+                Assert.Equal(0ul, Gui.Get<TREX2G>(form, "device").transmitters[1].radiocode);
             }
         }
 
@@ -135,7 +160,7 @@ namespace TREX_2G_Programmer.Tests
         }
 
         [Fact]
-        public void ProductNumberAndParamAreaSizeAreReadFromTheUnit()
+        public void ParamAreaSizeEndsAfterTheLastText()
         {
             string cfg = Path.Combine(Gui.Tmp, "texts.Trex2g");
             File.Delete(cfg);
@@ -152,11 +177,9 @@ namespace TREX_2G_Programmer.Tests
                 device.assistancemenutexts[2] = "Call nurse";
                 Gui.Call(form, "doSave", cfg);
                 Attach(cfg);
-                Poke(0x3409, 33);
                 area = Communication.readParamFromTrex2G(tmpBin, 0x3606, 2);
                 // count, two offsets, then each text: its length and two bytes a character
                 Assert.Equal(area + 2 + 4 + (1 + 8) + (1 + 20), Communication.getParamAreaSizeFromTrex2G(tmpBin));
-                Assert.Equal(33u, Communication.readParamFromTrex2G(tmpBin, 0x3409, 1)); // a HOME 2G: refused
                 Communication.disconnect();
             }
         }
@@ -182,6 +205,12 @@ namespace TREX_2G_Programmer.Tests
                 Assert.Equal("2.3", Gui.Get<TextBox>(form, "textBoxAppSwCurrMajor").Text + "." + Gui.Get<TextBox>(form, "textBoxAppSwCurrMinor").Text);
                 Assert.Equal("2.1", Gui.Get<TextBox>(form, "textBoxExtmemCurrMajor").Text + "." + Gui.Get<TextBox>(form, "textBoxExtmemCurrMinor").Text);
 
+                appBytes[0x1002] = 33;
+                File.WriteAllBytes(app, appBytes);
+                List<string> shown = Gui.Answering(() => Assert.False((bool)Gui.Call(form, "handleNewAppSw", app)));
+                Assert.Equal(new[] { "The selected firmware is for HOME 2G" }, shown);
+                appBytes[0x1002] = 0x20;
+                File.WriteAllBytes(app, appBytes);
                 Assert.True((bool)Gui.Call(form, "handleNewAppSw", app));
                 Assert.Equal("5", Gui.Get<TextBox>(form, "textBoxAppSwNewMinor").Text);
                 Assert.True(Gui.Get<Button>(form, "buttonWrite").Enabled);

@@ -528,7 +528,7 @@ namespace TREX_2G_Programmer
                 unsignedTextboxTransmitterRadioID.Text = device.transmitters[row].radiocode.ToString("X10");
                 if (device.transmitters[row].radiocode != 0) {
                     if (device.transmitters[row].textnbr == 0) {
-                        comboBoxTransmitterIdentification.SelectedIndex = 0;
+                        comboBoxTransmitterIdentification.SelectedIndex = Math.Min(0, comboBoxTransmitterIdentification.Items.Count - 1);
                     }
                     else {
                         if (comboBoxTransmitterIdentification.Items.Count > device.transmitters[row].textnbr - 1) {
@@ -536,7 +536,7 @@ namespace TREX_2G_Programmer
                         }
                     }
                     if (device.transmitters[row].equipment == 0) {
-                        comboBoxTransmitterEquipment.SelectedIndex = 0;
+                        comboBoxTransmitterEquipment.SelectedIndex = Math.Min(0, comboBoxTransmitterEquipment.Items.Count - 1);
                     }
                     else {
                         if (comboBoxTransmitterEquipment.Items.Count > device.transmitters[row].equipment - 1) {
@@ -585,7 +585,7 @@ namespace TREX_2G_Programmer
                 unsignedTextboxPositionID.Text = device.positions[row].positioncode.ToString("X10");
                 if (device.positions[row].positioncode != 0) {
                     if (device.positions[row].textnbr == 0) {
-                        comboBoxPositionIdentification.SelectedIndex = 0;
+                        comboBoxPositionIdentification.SelectedIndex = Math.Min(0, comboBoxPositionIdentification.Items.Count - 1);
                     }
                     else {
                         if (comboBoxPositionIdentification.Items.Count > device.positions[row].textnbr - 1) {

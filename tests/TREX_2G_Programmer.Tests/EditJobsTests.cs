@@ -73,21 +73,20 @@ namespace TREX_2G_Programmer.Tests
         [Fact]
         public void TransmitterUpdateRefusesBadCodesAndGaps()
         {
-            using (MainForm form = Gui.Open())
+            using (MainForm form = Gui.Open())   // no identifications nor equipments yet
             {
-                WithTexts(form);
-                UpdateTransmitter(form, 0, "A1", 0, 0, "");
-                Assert.Equal(new[] { "A transmitter with this radio code already exists." }, UpdateTransmitter(form, 1, "A1", 0, 0, ""));
-                Assert.Equal(new[] { "Illegal radio code." }, UpdateTransmitter(form, 1, "FFFF", 0, 0, ""));
-                Assert.Equal(new[] { "Empty rows are not allowed before this item. Use the first empty row." }, UpdateTransmitter(form, 2, "B2", 0, 0, ""));
-                Assert.Empty(UpdateTransmitter(form, 0, "A1", 1, 1, "5")); // its own code again
+                Assert.Empty(UpdateTransmitter(form, 0, "A1", -1, -1, ""));
+                Assert.Equal(new[] { "A transmitter with this radio code already exists." }, UpdateTransmitter(form, 1, "A1", -1, -1, ""));
+                Assert.Equal(new[] { "Illegal radio code." }, UpdateTransmitter(form, 1, "FFFF", -1, -1, ""));
+                Assert.Equal(new[] { "Empty rows are not allowed before this item. Use the first empty row." }, UpdateTransmitter(form, 2, "B2", -1, -1, ""));
+                Assert.Empty(UpdateTransmitter(form, 0, "A1", -1, -1, "5")); // its own code again
                 TREX2G saved = Gui.Saved(form);
-                Assert.Equal(2u, saved.transmitters[1].equipment);
+                Assert.Equal(5u, saved.transmitters[1].usernbr);
                 Assert.Equal(0ul, saved.transmitters[2].radiocode);
                 Assert.Equal(0ul, saved.transmitters[3].radiocode);
             }
         }
-    
+
         static List<string> UpdatePosition(MainForm form, int row, string code, int identification, string number)
         {
             return Gui.Answering(() =>

@@ -263,6 +263,7 @@ namespace TREX_2G_Programmer {
 			
 			extmemMajor = (byte)fs.ReadByte();
 			extmemMinor = (byte)fs.ReadByte();
+			fs.Close();
 			
 			textBoxExtmemNewMajor.Text = extmemMajor.ToString();
 			textBoxExtmemNewMinor.Text = extmemMinor.ToString();

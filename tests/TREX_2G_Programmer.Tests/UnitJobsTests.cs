@@ -216,17 +216,18 @@ namespace TREX_2G_Programmer.Tests
                 Assert.True(Gui.Get<Button>(form, "buttonWrite").Enabled);
                 Gui.Call(form, "handleNewExtmem", iface);
                 Assert.False(Gui.Get<Button>(form, "buttonWrite").Enabled); // majors 2 and 3
-                Assert.True((bool)Gui.Call(form, "checkProductType"));
+                Assert.Empty(Gui.Answering(() => Gui.Click(form, "buttonWrite_Click")));
+                Assert.Equal(0, Memory(0x10007, 1)[0]);
 
-                // as Write does
-                Assert.True(Programming.executeBootloader());
-                Assert.True(Programming.programAppSw(app));
-                Assert.True(Programming.setAppstatusLoaded());
-                Assert.True(Programming.programExtflash(iface, workDir));
+                ifaceBytes[0] = 2;
+                File.WriteAllBytes(iface, ifaceBytes);
+                Gui.Call(form, "handleNewExtmem", iface);
+                Assert.Equal(new[] { "Do not disconnect the TREX 2G during the upgrade.", "The firmware upgrade is complete." },
+                    Gui.Answering(() => Gui.Click(form, "buttonWrite_Click")));
                 Assert.Equal(appBytes, Memory(0x10000, appBytes.Length));
                 Assert.Equal(ifaceBytes, Memory(Extmem, ifaceBytes.Length));
                 Assert.Equal(3, Memory(0x3405, 1)[0]); // app status: configuration loaded
-                Assert.Equal(3, Programming.readByteFromTREX2G((int)Programming.EXTFLASH_BASEADDR, workDir));
+                Assert.Equal(2, Programming.readByteFromTREX2G((int)Programming.EXTFLASH_BASEADDR, workDir));
             }
         }
     }

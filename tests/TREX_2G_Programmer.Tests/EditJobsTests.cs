@@ -130,14 +130,7 @@ namespace TREX_2G_Programmer.Tests
 
         static List<string> EditIdentification(MainForm form, int row, string text)
         {
-            DataGridView grid = C<DataGridView>(form, "dataGridViewIdentifications");
-            return Gui.Answering(() =>
-            {
-                grid.CurrentCell = grid.Rows[row].Cells[1];
-                grid.BeginEdit(true);
-                grid.EditingControl.Text = text;
-                grid.EndEdit();
-            });
+            return Edit(C<DataGridView>(form, "dataGridViewIdentifications"), row, 1, text);
         }
 
         [Fact]
@@ -272,13 +265,13 @@ namespace TREX_2G_Programmer.Tests
             }
         }
     
-        static List<string> Edit(DataGridView grid, int row, int column, object value)
+        static List<string> Edit(DataGridView grid, int row, int column, string value)
         {
             return Gui.Answering(() =>
             {
                 grid.CurrentCell = grid.Rows[row].Cells[column];
                 grid.BeginEdit(true);
-                grid.EditingControl.Text = (string)value;
+                grid.EditingControl.Text = value;
                 grid.EndEdit();
             });
         }

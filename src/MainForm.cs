@@ -214,7 +214,7 @@ namespace TREX_2G_Programmer
             unsignedTextboxPositionNumber.setRange(0, 9999);
             unsignedTextboxPositionNumber.setFormat(false, 0, true);
 
-            unsignedTextboxAlarmtypeID.setRange(0, 255);
+            unsignedTextboxAlarmtypeID.setRange(0, 254);
 
             //Signaltypes
             unsignedTextboxSignaltypesBetweenPrimaryType1.setRange(0, 255);

@@ -92,6 +92,8 @@ namespace TREX_2G_Programmer
                         value = max;
 
                     Text = formatNumber(value);
+                    if (setter != null)
+                        setter(value);
                     SelectAll();
                 }
             }
@@ -139,6 +141,8 @@ namespace TREX_2G_Programmer
 
                     value = oldValue;
                     Text = formatNumber(value);
+                    if (setter != null)
+                        setter(value);
                     SelectAll();
                     Focus();
                 }

@@ -257,7 +257,6 @@ namespace TREX_2G_Programmer
             {
                 this.dataGridViewTransmitters.Rows.Add(this.fmt.generateTransmitterRow(i + 1));
             }
-            this.updateFieldsTransmitter();
             this.dataGridViewTransmitters.PerformLayout();
 
             // POSITIONS TAB
@@ -265,7 +264,6 @@ namespace TREX_2G_Programmer
             {
                 this.dataGridViewPositions.Rows.Add(this.fmt.generatePositionRow(i + 1));
             }
-            this.updateFieldsPosition();
             this.dataGridViewPositions.PerformLayout();
 
             // IDENTIFICATION TAB
@@ -302,6 +300,8 @@ namespace TREX_2G_Programmer
             {
                 this.comboBoxTransmitterEquipment.SelectedIndex = 0;
             }
+            this.updateFieldsTransmitter();
+            this.updateFieldsPosition();
 
 
             for (uint i = 0; i < this.device.equipments.Count; ++i)

@@ -436,7 +436,7 @@ namespace TREX_2G_Programmer
 
             // ID Allocated?
             bool idAllocated = false;
-            if (device.alarmtypes[item].id != id) {
+            if (device.alarmtypes[item].id != id || device.alarmtypes[item].mode == 0) {
                 foreach (var alarmType in device.alarmtypes.Values) {
                     if (alarmType.id == id && alarmType.mode != 0) {
                         idAllocated = true;

@@ -218,14 +218,19 @@ namespace TREX_2G_Programmer.Tests
                 Assert.Empty(UpdateAlarmtype(form, 0, "5", "Fire", 0, false));
                 Assert.Empty(UpdateAlarmtype(form, 1, "9", "Fall", 2, true));
                 Assert.Equal(new[] { "An alarm type with this ID already exists." }, UpdateAlarmtype(form, 2, "9", "Door", 1, false));
+                // an unused row holds its own number as id: 5 on the sixth row
+                Assert.Equal(new[] { "An alarm type with this ID already exists." }, UpdateAlarmtype(form, 5, "5", "Bed", 1, false));
+                // the file holds the ids 0..254
+                Assert.Equal(new[] { "The value must be between 0 and 254." }, UpdateAlarmtype(form, 3, "255", "Bed", 0, false));
                 Assert.Equal(new[] { "The alarm type text must not be empty." }, UpdateAlarmtype(form, 2, "7", "", 1, false));
                 Assert.Empty(UpdateAlarmtype(form, 2, "7", "Door", 1, false));
                 Gui.Select(C<DataGridView>(form, "dataGridViewAlarmtypes"), 0);
                 Gui.Click(form, "buttonAlarmtypeRemove_Click");
 
                 TREX2G saved = Gui.Saved(form);
-                Assert.Equal(0u, saved.alarmtypes[3].mode);
-                AlarmType door = saved.alarmtypes[1], fall = saved.alarmtypes[2];   // in the file by id
+                Assert.Equal(0u, saved.alarmtypes[4].mode);
+                AlarmType door = saved.alarmtypes[1], fall = saved.alarmtypes[2], bed = saved.alarmtypes[3];   // in the file by id
+                Assert.Equal(new object[] { 254u, "Bed" }, new object[] { bed.id, saved.alarmtypetexts[bed.textnbr] });
                 Assert.Equal(new object[] { 7u, 1u, 1u, "Door" }, new object[] { door.id, door.mode, door.acousticalind, saved.alarmtypetexts[door.textnbr] });
                 Assert.Equal(new object[] { 9u, 2u, 2u, "Fall" }, new object[] { fall.id, fall.mode, fall.acousticalind, saved.alarmtypetexts[fall.textnbr] });
             }
@@ -255,7 +260,11 @@ namespace TREX_2G_Programmer.Tests
                 C<ComboBox>(form, "comboBoxIndicationsBacklightDuration").SelectedIndex = 3;
                 C<ComboBox>(form, "comboBoxIndicationsLEDFlash").SelectedIndex = 1;
                 C<ComboBox>(form, "comboBoxIndicationsGlobalSoundlevel").SelectedIndex = 1;
-                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxIndicationBatteryWarningInterval"), "30");
+                UnsignedTextbox battery = C<UnsignedTextbox>(form, "unsignedTextboxIndicationBatteryWarningInterval");
+                Gui.Type(battery, "30");
+                C<ComboBox>(form, "comboBoxIndicationsLEDFlash").Focus();
+                // an emptied box shows its value again, and keeps it
+                Assert.Equal(new[] { "The field must not be empty." }, Gui.Answering(() => { Gui.Type(battery, ""); C<ComboBox>(form, "comboBoxIndicationsLEDFlash").Focus(); }));
 
                 TREX2G saved = Gui.Saved(form);
                 SignalType st = saved.signalTypes[1];
@@ -302,7 +311,10 @@ namespace TREX_2G_Programmer.Tests
                 C<ComboBox>(form, "comboBoxFunctionsEraseAlarmAfterReset").SelectedIndex = 1;
 
                 C<ComboBox>(form, "comboBoxFunctionsSendRetransmissions").SelectedIndex = 1;
-                Gui.Type(C<UnsignedTextbox>(form, "unsignedTextboxFunctionsRetransmissionDelay"), "15");
+                UnsignedTextbox delay = C<UnsignedTextbox>(form, "unsignedTextboxFunctionsRetransmissionDelay");
+                Gui.Type(delay, "15");
+                // a value out of range is set to the nearest limit, which the box shows and keeps
+                Assert.Equal(new[] { "The value must be between 0 and 720." }, Gui.Answering(() => Gui.Type(delay, "999")));
                 C<ComboBox>(form, "comboBoxFunctionsRetransmissionCodeToSend").SelectedIndex = 1;
                 C<ComboBox>(form, "comboBoxFunctionsRetransmissionAlarmtype").SelectedIndex = 3;
                 C<CheckBox>(form, "checkBoxFunctionsRetransmitAutoRadioCode").Checked = false;
@@ -312,7 +324,7 @@ namespace TREX_2G_Programmer.Tests
                 Assert.Equal(new uint[] { 5, 4321, 1, 35, 2, 1 }, new[] { s.dateFormat, s.password, s.logMode, s.assistanceButtonDelay, s.genericAlarmTypes[0], s.assistanceMenuEnabled });
                 Assert.Equal(new ulong[] { 0xABCDE, 0x1234, 0xBEEF }, new[] { s.genericRadioCodes[0], s.genericRadioCodes[1], s.genericRadioCodes[2] });
                 Assert.Equal(new[] { "Help", "Nurse" }, new List<string>(s.assistancemenutexts.Values));
-                Assert.Equal(new uint[] { 1, 2, 1, 1, 900, 1, 3 }, new[] { s.sendResetAlarms, s.resetAlarmMode, s.receiveResetAlarms,
+                Assert.Equal(new uint[] { 1, 2, 1, 1, 43200, 1, 3 }, new[] { s.sendResetAlarms, s.resetAlarmMode, s.receiveResetAlarms,
                     s.sendRetransmissions, s.retransmissionDelay, s.retransmissionMode, s.genericAlarmTypes[2] });
             }
         }

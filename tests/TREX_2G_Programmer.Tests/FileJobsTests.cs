@@ -100,6 +100,22 @@ namespace TREX_2G_Programmer.Tests
         }
 
         [Fact]
+        public void SavingAShorterUnitNameOverAFileKeepsNoneOfTheOldName()
+        {
+            string path = TmpFile("renamed.Trex2g");
+            using (MainForm form = Gui.Open())
+            {
+                Gui.Type(Gui.Get<TextBox>(form, "textBoxIdentificationsName"), "YWard BX");
+                Gui.Call(form, "doSave", path);
+                Gui.Type(Gui.Get<TextBox>(form, "textBoxIdentificationsName"), "Ward");
+                Gui.Call(form, "doSave", path);
+            }
+            TREX2G saved = new TREX2G();
+            new ConfigurationReader(saved).readTREX2GConfig(path);
+            Assert.Equal("Ward", saved.unitName.TrimEnd('\0'));
+        }
+
+        [Fact]
         public void NewGoesBackToTheDefaultConfiguration()
         {
             using (MainForm form = Gui.Open())

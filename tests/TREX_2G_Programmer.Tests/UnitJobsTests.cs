@@ -71,6 +71,7 @@ namespace TREX_2G_Programmer.Tests
             Poke(Extmem, 2, 1);                 // interface 2.1
             using (MainForm form = Gui.Open())
             {
+                Gui.Get<TabControl>(form, "tabControlMain").SelectedTab = Gui.Get<TabPage>(form, "tabPagePositions");
                 Gui.Click(form, "readFromTREX2GToolStripMenuItem_Click");
                 TREX2G device = Gui.Get<TREX2G>(form, "device");
                 Assert.Equal("Room 2", device.identifications[2]);
@@ -81,6 +82,8 @@ namespace TREX_2G_Programmer.Tests
                 Assert.Equal("3.11", Gui.Get<TextBox>(form, "textBoxTechnicalFirmwareVersion").Text);
                 Assert.Equal("2.1", Gui.Get<TextBox>(form, "textBoxTechnicalExtmemVersion").Text);
                 Assert.Equal("Help", Gui.Get<DataGridView>(form, "dataGridViewFunctionsAssistanceMenuItems").Rows[0].Cells[3].Value);
+                // the panel of the selected position, on its tab, shows its own identification, Room 2
+                Assert.Equal(1, Gui.Get<ComboBox>(form, "comboBoxPositionIdentification").SelectedIndex);
                 Assert.True(form.Enabled); // the busy form is gone
             }
         }

@@ -30,7 +30,7 @@ namespace TREX_2G_Programmer.IO
         /// <param name="path">Full path to TREX 2G configuration file.</param>
         public void writeTREX2GConfig(string path)
         {
-            FileStream fs = File.OpenWrite(path);
+            FileStream fs = File.Create(path);
 
             if (device.readonly_area[0] == 0)
             {

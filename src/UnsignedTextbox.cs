@@ -20,6 +20,7 @@ namespace TREX_2G_Programmer
 
         // keyboard handling
         bool validkey;
+        bool typing;
 
         private System.ComponentModel.IContainer components;
 
@@ -77,6 +78,8 @@ namespace TREX_2G_Programmer
 
                 if (tmp >= min && tmp <= max)
                     value = tmp;
+                else if (tmp < min && typing)
+                    return; // more digits may follow: the minimum is checked on Leave
                 else
                 {
                     MessageBox.Show(
@@ -118,10 +121,12 @@ namespace TREX_2G_Programmer
         void UnsignedTextbox_Enter(object sender, EventArgs e)
         {
             oldValue = value;
+            typing = true;
         }
 
         void UnsignedTextbox_Leave(object sender, EventArgs e)
         {
+            typing = false;
             if (Text.Length == 0)
             {
                 if (allowEmpty)
@@ -149,6 +154,8 @@ namespace TREX_2G_Programmer
             }
             else
             {
+                UnsignedTextbox_TextChanged(sender, e);
+
                 if (allowEmpty && value == 0)
                     Text = "";
                 else

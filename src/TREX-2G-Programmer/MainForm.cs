@@ -111,8 +111,10 @@ namespace TREX_2G_Programmer
             this.reception_protocols = new string[] { "NRTP", "AALRP", "NRTP & AALRP" };
 
             //General tab
+            int acousticIdx = this.comboBoxEquipmentAcoustic.SelectedIndex; // an index of the list without the extra entry
             updateComboboxTexts(this.comboBoxEquipmentAcoustic, this.acoustic_types);
             this.comboBoxEquipmentAcoustic.Items.Remove(TagContainer.Tags["CHOICE-ACOUSTIC_TYPE_EQUIPMENT"]);
+            this.comboBoxEquipmentAcoustic.SelectedIndex = acousticIdx;
 
             updateComboboxTexts(this.comboBoxAlarmtypeAcoustic, this.acoustic_types);
 
@@ -200,11 +202,11 @@ namespace TREX_2G_Programmer
         {
             if (this.languageColdStart) { return; }
             // Remake the tables that are locked in
-            for (int i = 0; this.dataGridViewEquipments.Rows[i].Cells[1].Value.ToString().Length > 0; ++i)
+            for (int i = 0; i < this.dataGridViewEquipments.Rows.Count && this.dataGridViewEquipments.Rows[i].Cells[1].Value.ToString().Length > 0; ++i)
             {
                 this.dataGridViewEquipments.Rows[i].SetValues(this.fmt.generateEquipmentRow((uint)i + 1));
             }
-            for (int i = 0; this.dataGridViewAlarmtypes.Rows[i].Cells[1].Value.ToString().Length > 0; ++i)
+            for (int i = 0; i < this.dataGridViewAlarmtypes.Rows.Count && this.dataGridViewAlarmtypes.Rows[i].Cells[1].Value.ToString().Length > 0; ++i)
             {
                 this.dataGridViewAlarmtypes.Rows[i].SetValues(this.fmt.generateAlarmtypeRow((uint)i + 1));
             }

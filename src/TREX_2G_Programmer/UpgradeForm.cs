@@ -200,16 +200,16 @@ namespace TREX_2G_Programmer {
 			
 			fs.Seek(RO_VERSION_ADDR, SeekOrigin.Begin);
 			
-			appswMajor = (byte)fs.ReadByte();
-			appswMinor = (byte)fs.ReadByte();
-			appswProductType = (byte)fs.ReadByte();
+			byte major = (byte)fs.ReadByte();
+			byte minor = (byte)fs.ReadByte();
+			byte productType = (byte)fs.ReadByte();
 		
 			fs.Close();
 			
-			if(appswProductType != 0x20) {
+			if(productType != 0x20) {
                 string prodName;
-                if (product_names.ContainsKey(appswProductType)) {
-                    prodName = product_names[appswProductType];
+                if (product_names.ContainsKey(productType)) {
+                    prodName = product_names[productType];
                 }
                 else {
                     prodName = "?";
@@ -222,6 +222,10 @@ namespace TREX_2G_Programmer {
 				return false;
 				
 			}
+			
+			appswMajor = major;
+			appswMinor = minor;
+			appswProductType = productType;
 			
 			textBoxAppSwNewMajor.Text = appswMajor.ToString();
 			textBoxAppSwNewMinor.Text = appswMinor.ToString();
@@ -527,6 +531,13 @@ namespace TREX_2G_Programmer {
 							
 						}
 						
+					} else {
+						
+						close_busybox();
+						Cursor.Current = Cursors.Default;
+						
+						return;
+						
 					}
 					
 				}
@@ -566,6 +577,13 @@ namespace TREX_2G_Programmer {
 							return;
 							
 						}
+						
+					} else {
+						
+						close_busybox();
+						Cursor.Current = Cursors.Default;
+						
+						return;
 						
 					}
 					

@@ -273,6 +273,25 @@ namespace TREX_2G_Programmer.Tests
                     saved.lightMode, saved.autoLightDuration, saved.ledFlashTotal, saved.globalSoundLevel, saved.batteryWarningInterval });
             }
         }
+
+        [Fact]
+        public void NumberBoxChecksItsMinimumWhenLeft()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                Tab(form, "tabPageIndications");
+                TREX2G device = C<TREX2G>(form, "device");
+                UnsignedTextbox box = C<UnsignedTextbox>(form, "unsignedTextboxIndicationBatteryWarningInterval");
+                ComboBox next = C<ComboBox>(form, "comboBoxIndicationsLEDFlash");
+                box.setRange(10, 255);   // a minimum of two digits
+                // typed a digit at a time, 15 passes through 1
+                Assert.Empty(Gui.Answering(() => { Gui.Type(box, "1"); Gui.Type(box, "15"); next.Focus(); }));
+                Assert.Equal(15u, device.batteryWarningInterval);
+                // left below it, the box takes the minimum
+                Assert.Equal(new[] { "The value must be between 10 and 255." }, Gui.Answering(() => { Gui.Type(box, "3"); next.Focus(); }));
+                Assert.Equal(new object[] { "10", 10u }, new object[] { box.Text, device.batteryWarningInterval });
+            }
+        }
     
         static List<string> Edit(DataGridView grid, int row, int column, string value)
         {

@@ -236,13 +236,30 @@ namespace TREX_2G_Programmer.Tests
             File.WriteAllText(other, File.ReadAllText("English.lang")
                 .Replace("LANGUAGE_CODE: 1033", "LANGUAGE_CODE: 1053").Replace("MENU-FILE: &File", "MENU-FILE: &Arkiv")
                 .Replace("TRANSMITTERS: Transmitters", "TRANSMITTERS: Sändare"));
+            string full = TmpFile("full.Trex2g");   // every equipment and alarm type row in use
+            using (MainForm form = Gui.Open())
+            {
+                TREX2G d = Gui.Get<TREX2G>(form, "device");
+                for (uint i = 1; i <= 255; i++)
+                {
+                    d.equipmenttexts[i] = "E" + i;
+                    d.equipments[i] = new Equipment(i % 3 + 1, i);
+                    d.alarmtypetexts[i] = "A" + i;
+                    d.alarmtypes[i] = new AlarmType(i - 1, 1, 1, i);
+                }
+                Gui.Call(form, "doSave", full);
+            }
             try
             {
-                using (MainForm form = Gui.Open())
+                using (MainForm form = Gui.Open(full))
                 {
+                    Gui.Get<TabControl>(form, "tabControlMain").SelectedTab = Gui.Get<TabPage>(form, "tabPageEquipments");
+                    Gui.Select(Gui.Get<DataGridView>(form, "dataGridViewEquipments"), 0);
+                    Assert.Equal(1, Gui.Get<ComboBox>(form, "comboBoxEquipmentAcoustic").SelectedIndex);
                     ToolStripMenuItem menu = Gui.Get<ToolStripMenuItem>(form, "languageToolStripMenuItem");
                     Assert.Equal(new[] { "&English", "&Svenska" }, new[] { menu.DropDownItems[0].Text, menu.DropDownItems[1].Text });
                     Gui.Call(form, "langItem_Click", menu.DropDownItems[1], EventArgs.Empty);
+                    Assert.Equal(1, Gui.Get<ComboBox>(form, "comboBoxEquipmentAcoustic").SelectedIndex);   // the equipment's own acoustic type
                     Assert.Equal("&Arkiv", Gui.Get<ToolStripMenuItem>(form, "fileToolStripMenuItem").Text);
                     Assert.Equal("Sändare", Gui.Get<TabControl>(form, "tabControlMain").TabPages[0].Text);
                     Assert.True(((ToolStripMenuItem)menu.DropDownItems[1]).Checked);
@@ -257,6 +274,25 @@ namespace TREX_2G_Programmer.Tests
                 Settings.Default.Language = "";
                 Settings.Default.Save();
                 File.Delete(other);
+            }
+        }
+
+        [Fact]
+        public void SavingDropsOnlyTheUnusedEquipmentTextsAtTheEnd()
+        {
+            using (MainForm form = Gui.Open())
+            {
+                TREX2G device = Gui.Get<TREX2G>(form, "device");
+                device.equipmenttexts[1] = "Pendant";
+                device.equipmenttexts[2] = "Door";     // no equipment uses it
+                device.equipmenttexts[3] = "Bed";
+                device.equipmenttexts[4] = "Spare";    // nor this one, the last
+                device.equipments[1] = new Equipment(1, 1);
+                device.equipments[2] = new Equipment(2, 3);
+                TREX2G saved = Gui.Saved(form);
+                Assert.Equal(new[] { "Pendant", "Door", "Bed" }, saved.equipmenttexts.Values);
+                Assert.Equal("Bed", saved.equipmenttexts[saved.equipments[2].textnbr]);
+                Assert.Equal(4, device.equipmenttexts.Count);   // the configuration being edited keeps them all
             }
         }
 

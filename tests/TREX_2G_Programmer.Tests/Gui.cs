@@ -47,8 +47,8 @@ namespace TREX_2G_Programmer.Tests
             Call(o, handler, o, EventArgs.Empty);
         }
 
-        /// <summary>Runs a step of the program, closing each message box it shows; returns their texts.</summary>
-        public static List<string> Answering(Action step)
+        /// <summary>Runs a step of the program, closing each message box it shows (after onEach, if given, while it is open); returns their texts.</summary>
+        public static List<string> Answering(Action step, Action<string> onEach = null)
         {
             List<string> shown = new List<string>();
             Timer timer = new Timer { Interval = 50 };
@@ -58,6 +58,8 @@ namespace TREX_2G_Programmer.Tests
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         shown.Add((string)Get<string>(f, "msgbox_text"));
+                        if (onEach != null)
+                            onEach(shown[shown.Count - 1]);
                         f.Close();
                     }
             };

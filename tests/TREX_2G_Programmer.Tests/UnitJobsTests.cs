@@ -208,13 +208,14 @@ namespace TREX_2G_Programmer.Tests
                 Assert.Equal("2.3", Gui.Get<TextBox>(form, "textBoxAppSwCurrMajor").Text + "." + Gui.Get<TextBox>(form, "textBoxAppSwCurrMinor").Text);
                 Assert.Equal("2.1", Gui.Get<TextBox>(form, "textBoxExtmemCurrMajor").Text + "." + Gui.Get<TextBox>(form, "textBoxExtmemCurrMinor").Text);
 
-                appBytes[0x1002] = 33;
-                File.WriteAllBytes(app, appBytes);
-                List<string> shown = Gui.Answering(() => Assert.False((bool)Gui.Call(form, "handleNewAppSw", app)));
-                Assert.Equal(new[] { "The selected firmware is for HOME 2G" }, shown);
-                appBytes[0x1002] = 0x20;
-                File.WriteAllBytes(app, appBytes);
                 Assert.True((bool)Gui.Call(form, "handleNewAppSw", app));
+                // a file for another product is refused, and the one loaded stays, with its version and product
+                string home = Path.Combine(Gui.Tmp, "home.bin");
+                appBytes[0x1002] = 33;
+                File.WriteAllBytes(home, appBytes);
+                appBytes[0x1002] = 0x20;
+                List<string> shown = Gui.Answering(() => Assert.False((bool)Gui.Call(form, "handleNewAppSw", home)));
+                Assert.Equal(new[] { "The selected firmware is for HOME 2G" }, shown);
                 Assert.Equal("5", Gui.Get<TextBox>(form, "textBoxAppSwNewMinor").Text);
                 Assert.True(Gui.Get<Button>(form, "buttonWrite").Enabled);
                 Gui.Call(form, "handleNewExtmem", iface);
@@ -231,6 +232,11 @@ namespace TREX_2G_Programmer.Tests
                 Assert.Equal(ifaceBytes, Memory(Extmem, ifaceBytes.Length));
                 Assert.Equal(3, Memory(0x3405, 1)[0]); // app status: configuration loaded
                 Assert.Equal(2, Programming.readByteFromTREX2G((int)Programming.EXTFLASH_BASEADDR, workDir));
+
+                // the unit unplugged after the warning: the bootloader does not start, and the upgrade is not said to be complete
+                Gui.Get<CheckBox>(form, "checkBoxSyncClock").Checked = false;
+                Assert.Equal(new[] { "Do not disconnect the TREX 2G during the upgrade.", "Could not connect to the TREX 2G. Check the USB cable." },
+                    Gui.Answering(() => Gui.Click(form, "buttonWrite_Click"), text => File.Delete(unit)));
             }
         }
     }

@@ -258,12 +258,16 @@ namespace TREX_2G_Programmer.IO
 
             adrp = writeTextArea(fs, adrp, device.identifications);
 
-            // Calculate transmitters using equipment types and ignore equipment types without transmitters
+            // Calculate transmitters using equipment types and ignore the equipment types without transmitters at the end
+            // (only there, so that the ids stay 1..Count); the configuration being edited keeps them all
+            Dictionary<uint, String> equipmenttexts = new Dictionary<uint, String>(device.equipmenttexts);
             List<uint> keys = new List<uint>();
             foreach (uint key in device.equipmenttexts.Keys)
             {
                 keys.Add(key);
             }
+            keys.Sort();
+            keys.Reverse();
 
             foreach (uint id in keys)
             {
@@ -280,14 +284,18 @@ namespace TREX_2G_Programmer.IO
 
                 if (!foundTransmitter)
                 {
-                    device.equipmenttexts.Remove(id);
+                    equipmenttexts.Remove(id);
+                }
+                else
+                {
+                    break;
                 }
             }
 
             fs.Seek(2817 * 2, SeekOrigin.Begin);
             FileIO.writeNumber(fs, adrp, 2);
 
-            adrp = writeTextArea(fs, adrp, device.equipmenttexts);
+            adrp = writeTextArea(fs, adrp, equipmenttexts);
 
 
             fs.Seek(2818 * 2, SeekOrigin.Begin);

@@ -205,11 +205,11 @@ namespace TREX_2G_Programmer
                 Cursor = Cursors.WaitCursor;
                 set_status(TagContainer.Tags["INFO-ACTIVATE_TRANSMITTER"], true);
 
-                uint prod = Communication.readParamFromTrex2G(tmpBin, 0x3401, 1);
-                uint wl_prot = Communication.readParamFromTrex2G(tmpBin, 0x3402, 1);
+                uint compatibilityVersion = Communication.readParamFromTrex2G(tmpBin, 0x3401, 1);
+                uint subVersion = Communication.readParamFromTrex2G(tmpBin, 0x3402, 1);
 
                 ulong radioid = 0;
-                if (!Util.supportsAalrp(prod, wl_prot)) {
+                if (!Util.supportsAalrp(compatibilityVersion, subVersion)) {
                     radioid = (ulong)Communication.catchRadioIDFromTrex2G();
                 }
                 else {

@@ -154,7 +154,7 @@ namespace TREX_2G_Programmer
         private ComboBox comboBoxAlarmtypeAcoustic;
         private DataGridViewTextBoxColumn EquipmentsColumnItem;
         private DataGridViewTextBoxColumn EquipmentsColumnText;
-        private DataGridViewTextBoxColumn IdentificationsColumnAcoustic;
+        private DataGridViewTextBoxColumn EquipmentsColumnAcoustic;
         private Label labelTransmitterSeparator;
         private Button buttonTransmitterRemove;
         private Button buttonTransmitterDown;

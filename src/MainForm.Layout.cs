@@ -74,7 +74,7 @@ namespace TREX_2G_Programmer
             this.dataGridViewEquipments = new System.Windows.Forms.DataGridView();
             this.EquipmentsColumnItem = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.EquipmentsColumnText = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.IdentificationsColumnAcoustic = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.EquipmentsColumnAcoustic = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tabPageAlarmtypes = new System.Windows.Forms.TabPage();
             this.groupBoxEditAlarmtype = new System.Windows.Forms.GroupBox();
             this.buttonAlarmtypeRemove = new System.Windows.Forms.Button();
@@ -1037,7 +1037,7 @@ namespace TREX_2G_Programmer
             this.dataGridViewEquipments.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.EquipmentsColumnItem,
             this.EquipmentsColumnText,
-            this.IdentificationsColumnAcoustic});
+            this.EquipmentsColumnAcoustic});
             this.dataGridViewEquipments.Dock = System.Windows.Forms.DockStyle.Left;
             this.dataGridViewEquipments.Location = new System.Drawing.Point(5, 5);
             this.dataGridViewEquipments.MultiSelect = false;
@@ -1066,12 +1066,12 @@ namespace TREX_2G_Programmer
             this.EquipmentsColumnText.ReadOnly = true;
             this.EquipmentsColumnText.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // IdentificationsColumnAcoustic
+            // EquipmentsColumnAcoustic
             // 
-            this.IdentificationsColumnAcoustic.HeaderText = "Acoustic indication";
-            this.IdentificationsColumnAcoustic.Name = "IdentificationsColumnAcoustic";
-            this.IdentificationsColumnAcoustic.ReadOnly = true;
-            this.IdentificationsColumnAcoustic.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.EquipmentsColumnAcoustic.HeaderText = "Acoustic indication";
+            this.EquipmentsColumnAcoustic.Name = "EquipmentsColumnAcoustic";
+            this.EquipmentsColumnAcoustic.ReadOnly = true;
+            this.EquipmentsColumnAcoustic.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // tabPageAlarmtypes
             // 

@@ -19,7 +19,7 @@ namespace TREX_2G_Programmer.Core
 		public UInt32  firmwareType, compatibilityVersion, subVersion; // 3x2 bytes
 		public Int32   radioCalibration;
 		public UInt32  radioPowerSaveMode;
-		public UInt32  serialNbr, productNbr, manufacturerAndYear, siteAndWeek, aalprProductType; // 4 bytes
+		public UInt32  serialNbr, productNbr, manufacturerAndYear, siteAndWeek, aalrpProductType; // 4 bytes
 		public UInt32  batteryLowThreshold, batteryShutOffThreshold, batteryEmptyThreshold, lcdContrast, frequencyBand, receiveAllMode, ackRadioCodes; // 7 bytes
 		public UInt32  nbrShortTx, nbrLongTx, inhibitTime; // 3 bytes
 		public UInt32  transmissionProtocol, receptionProtocol; // 2 bytes
@@ -158,7 +158,7 @@ namespace TREX_2G_Programmer.Core
 		public UInt64 getAalrpCode()
 		{
 			return ( 0x00000000
-				| ((UInt64)aalprProductType << 32)
+				| ((UInt64)aalrpProductType << 32)
 				| ((UInt64)manufacturerAndYear << 24)
 				| ((UInt64)siteAndWeek << 16)
 				| (((UInt64)serialNbr >> 8) & 0xFF) << 8

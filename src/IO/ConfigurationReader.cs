@@ -139,7 +139,7 @@ namespace TREX_2G_Programmer.IO
             device.productNbr = FileIO.readNumber(fs, 2564 * 2 + 1, 1);
             device.manufacturerAndYear = FileIO.readNumber(fs, 2565 * 2 + 1, 1);
             device.siteAndWeek = FileIO.readNumber(fs, 2566 * 2, 1);
-            device.aalprProductType = FileIO.readNumber(fs, 2566 * 2 + 1, 1);
+            device.aalrpProductType = FileIO.readNumber(fs, 2566 * 2 + 1, 1);
 
             fs.Seek(2560 * 2, SeekOrigin.Begin);
             for (int i = 0; i < device.readonly_area.Length; i++)
@@ -295,8 +295,8 @@ namespace TREX_2G_Programmer.IO
 
             UInt64[] radioCodes = new UInt64[64];
             UInt32[] userNumbers = new UInt32[64];
-            UInt32[] userPositions = new UInt32[64];
-            UInt32[] userIdentifiers = new UInt32[64];
+            UInt32[] userTextNumbers = new UInt32[64];
+            UInt32[] userEquipmentNumbers = new UInt32[64];
 
             // Reads the transmitter ids.
             fs.Seek(0 * 2, SeekOrigin.Begin);
@@ -312,18 +312,18 @@ namespace TREX_2G_Programmer.IO
                 userNumbers[i] = FileIO.readNumber(fs, 2);
             }
 
-            // Reads the transmitter user positions.
+            // Reads the transmitter text numbers.
             fs.Seek(128 * 2, SeekOrigin.Begin);
             for (int i = 0; i < 64; i++)
             {
-                userPositions[i] = FileIO.readNumber(fs, 1);
+                userTextNumbers[i] = FileIO.readNumber(fs, 1);
             }
 
-            // Reads the transmitter user identifiers.
+            // Reads the transmitter equipment numbers.
             fs.Seek(192 * 2, SeekOrigin.Begin);
             for (int i = 0; i < 64; i++)
             {
-                userIdentifiers[i] = FileIO.readNumber(fs, 1);
+                userEquipmentNumbers[i] = FileIO.readNumber(fs, 1);
             }
 
             int numberOfTxAdded = 0;
@@ -336,14 +336,14 @@ namespace TREX_2G_Programmer.IO
             {
                 if (radioCodes[i] != 0) // User exists
                 {
-                    if (userIdentifiers[i] != 255) // Is regular transmitter
+                    if (userEquipmentNumbers[i] != 255) // Is regular transmitter
                     {
-                        device.addTransmitter(new Transmitter(radioCodes[i], userNumbers[i], userPositions[i], userIdentifiers[i] + 1));
+                        device.addTransmitter(new Transmitter(radioCodes[i], userNumbers[i], userTextNumbers[i], userEquipmentNumbers[i] + 1));
                         ++numberOfTxAdded;
                     }
                     else // Is personnel card i.e. position
                     {
-                        positions.Add(new Position((uint)radioCodes[i], userNumbers[i], userPositions[i]));
+                        positions.Add(new Position((uint)radioCodes[i], userNumbers[i], userTextNumbers[i]));
                         ++numberOfPosAdded;
                     }
                 }
@@ -456,8 +456,8 @@ namespace TREX_2G_Programmer.IO
 
             // Common settings
 
-            uint frequePlan = FileIO.readNumber(fs, 355, 1);
-            switch (frequePlan)
+            uint frequencyPlan = FileIO.readNumber(fs, 355, 1);
+            switch (frequencyPlan)
             {
                 case 0:
                     device.frequencyBand = 3;
@@ -533,25 +533,25 @@ namespace TREX_2G_Programmer.IO
             // TREX3000 firmware stores count differently than TREX2000 firmware.
             // Loading and storing was added to try to keep TREX2000 firmware compatible (device).
 
-            uint tmp_sec1 = FileIO.readNumber(fs, 323, 1);
-            uint tmp_sec2 = FileIO.readNumber(fs, 359, 1);
-            uint tmp_sec3 = FileIO.readNumber(fs, 365, 1);
+            uint primaryCount1 = FileIO.readNumber(fs, 323, 1);
+            uint primaryCount2 = FileIO.readNumber(fs, 359, 1);
+            uint primaryCount3 = FileIO.readNumber(fs, 365, 1);
 
-            device.signalTypes[0].primaryCount = tmp_sec1;
-            device.signalTypes[1].primaryCount = tmp_sec2;
-            device.signalTypes[2].primaryCount = tmp_sec3;
+            device.signalTypes[0].primaryCount = primaryCount1;
+            device.signalTypes[1].primaryCount = primaryCount2;
+            device.signalTypes[2].primaryCount = primaryCount3;
 
             device.signalTypes[0].secondaryInterval = FileIO.readNumber(fs, 324, 1);
             device.signalTypes[1].secondaryInterval = FileIO.readNumber(fs, 360, 1);
             device.signalTypes[2].secondaryInterval = FileIO.readNumber(fs, 366, 1);
 
-            uint tmp_sec4 = FileIO.readNumber(fs, 325, 1);
-            uint tmp_sec5 = FileIO.readNumber(fs, 361, 1);
-            uint tmp_sec6 = FileIO.readNumber(fs, 367, 1);
+            uint totalCount1 = FileIO.readNumber(fs, 325, 1);
+            uint totalCount2 = FileIO.readNumber(fs, 361, 1);
+            uint totalCount3 = FileIO.readNumber(fs, 367, 1);
 
-            device.signalTypes[0].secondaryCount = tmp_sec4 - tmp_sec1;
-            device.signalTypes[1].secondaryCount = tmp_sec5 - tmp_sec2;
-            device.signalTypes[2].secondaryCount = tmp_sec6 - tmp_sec3;
+            device.signalTypes[0].secondaryCount = totalCount1 - primaryCount1;
+            device.signalTypes[1].secondaryCount = totalCount2 - primaryCount2;
+            device.signalTypes[2].secondaryCount = totalCount3 - primaryCount3;
 
 
             // Texts from memory

@@ -30,11 +30,11 @@ namespace TREX_2G_Programmer.IO
         {
             FileStream fs = File.OpenRead(path);
 
-            uint number_of_product = FileIO.readNumber(fs, (uint)2564 * 2 + 1, 1);
+            uint number_of_product = FileIO.readNumber(fs, Constants.PARAM_PRODUCT_NUMBER, 1);
 
             fs.Close();
 
-            return number_of_product == 32 || number_of_product == 0;
+            return number_of_product == Constants.PRODUCT_TREX2G || number_of_product == 0;
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace TREX_2G_Programmer.IO
             System.Diagnostics.Debug.WriteLine("Reading configuration from file " + path + "..");
 
             //Transmitters
-            for (int i = 0; i < 255; i++)
+            for (int i = 0; i < Constants.MAX_NBR_TRANSMITTERS; i++)
             {
                 fs.Seek(i * 7, SeekOrigin.Begin);
                 UInt64 radioCode = FileIO.readNumber(fs, 2);
@@ -56,7 +56,7 @@ namespace TREX_2G_Programmer.IO
                 UInt32 textNumber = FileIO.readNumber(fs, 2);
                 UInt32 equipmentId = FileIO.readNumber(fs, 1);
 
-                fs.Seek((uint)(28288 * 2 + i * 3), SeekOrigin.Begin);
+                fs.Seek(Constants.PARAM_ID_CONTINUATION + i * 3, SeekOrigin.Begin);
                 UInt64 radioCodeUpper = FileIO.readNumber(fs, 3);
 
                 radioCode |= (radioCodeUpper << 16) & 0x00FFFFFF0000;
@@ -72,9 +72,9 @@ namespace TREX_2G_Programmer.IO
             }
 
             //Positions
-            fs.Seek(896 * 2, SeekOrigin.Begin);
+            fs.Seek(Constants.PARAM_POS, SeekOrigin.Begin);
 
-            for (int i = 0; i < 255; i++)
+            for (int i = 0; i < Constants.MAX_NBR_POSITIONS; i++)
             {
                 UInt32 positionCode = FileIO.readNumber(fs, 2);
                 UInt32 userNumber = FileIO.readNumber(fs, 2);
@@ -91,9 +91,9 @@ namespace TREX_2G_Programmer.IO
             }
 
             //Equipments
-            fs.Seek(1664 * 2, SeekOrigin.Begin);
+            fs.Seek(Constants.PARAM_EQ, SeekOrigin.Begin);
 
-            for (int i = 0; i < 255; i++)
+            for (int i = 0; i < Constants.MAX_NBR_EQUIPMENTS; i++)
             {
                 UInt32 acousticalIndicator = FileIO.readNumber(fs, 1);
                 UInt32 textNumber = FileIO.readNumber(fs, 2);
@@ -102,11 +102,11 @@ namespace TREX_2G_Programmer.IO
             }
 
             //Alarm types
-            fs.Seek(2048 * 2, SeekOrigin.Begin);
+            fs.Seek(Constants.PARAM_ALARMTYPE, SeekOrigin.Begin);
 
             uint numberOfAlarmTypesAdded = 0;
 
-            for (uint i = 0; i < 255; i++)
+            for (uint i = 0; i < Constants.MAX_NBR_ALARMTYPES; i++)
             {
                 uint alarmMode = FileIO.readNumber(fs, 1);
 
@@ -121,122 +121,122 @@ namespace TREX_2G_Programmer.IO
             }
 
             // Fill the rest of the alarm types
-            for (uint i = numberOfAlarmTypesAdded; i < 255; ++i)
+            for (uint i = numberOfAlarmTypesAdded; i < Constants.MAX_NBR_ALARMTYPES; ++i)
             {
                 device.addAlarmtype(new AlarmType(i, 0, 0, 0));
                 ++numberOfAlarmTypesAdded;
             }
 
 
-            device.firmwareType = FileIO.readNumber(fs, 2560 * 2, 1);
-            device.compatibilityVersion = FileIO.readNumber(fs, 2560 * 2 + 1, 1);
-            device.subVersion = FileIO.readNumber(fs, 2561 * 2, 1);
-            device.radioCalibration = (int)FileIO.readNumber(fs, 2561 * 2 + 1, 1);
-            device.radioPowerSaveMode = FileIO.readNumber(fs, 2562 * 2, 1);
+            device.firmwareType = FileIO.readNumber(fs, Constants.PARAM_PROGRAM_TYPE, 1);
+            device.compatibilityVersion = FileIO.readNumber(fs, Constants.PARAM_PROG_COMPATIBILITY_VERSION, 1);
+            device.subVersion = FileIO.readNumber(fs, Constants.PARAM_PROG_SUB_VERSION, 1);
+            device.radioCalibration = (int)FileIO.readNumber(fs, Constants.PARAM_RADIO_CALIBRATION, 1);
+            device.radioPowerSaveMode = FileIO.readNumber(fs, Constants.PARAM_RADIO_POWER_SAVE_MODE, 1);
 
-            device.serialNbr = FileIO.readNumber(fs, 2563 * 2, 3);
+            device.serialNbr = FileIO.readNumber(fs, Constants.PARAM_SERIAL_NUMBER, 3);
 
-            device.productNbr = FileIO.readNumber(fs, 2564 * 2 + 1, 1);
-            device.manufacturerAndYear = FileIO.readNumber(fs, 2565 * 2 + 1, 1);
-            device.siteAndWeek = FileIO.readNumber(fs, 2566 * 2, 1);
-            device.aalrpProductType = FileIO.readNumber(fs, 2566 * 2 + 1, 1);
+            device.productNbr = FileIO.readNumber(fs, Constants.PARAM_PRODUCT_NUMBER, 1);
+            device.manufacturerAndYear = FileIO.readNumber(fs, Constants.PARAM_MANUFACTURER_AND_YEAR, 1);
+            device.siteAndWeek = FileIO.readNumber(fs, Constants.PARAM_SITE_AND_WEEK, 1);
+            device.aalrpProductType = FileIO.readNumber(fs, Constants.PARAM_AALRP_PRODUCT_TYPE, 1);
 
-            fs.Seek(2560 * 2, SeekOrigin.Begin);
+            fs.Seek(Constants.PARAMETERS_READONLY_START, SeekOrigin.Begin);
             for (int i = 0; i < device.readonly_area.Length; i++)
             {
                 device.readonly_area[i] = (byte)FileIO.readNumber(fs, 1);
             }
 
-            fs.Seek(2616 * 2, SeekOrigin.Begin);
+            fs.Seek(Constants.PARAMETERS_READONLY2_START, SeekOrigin.Begin);
             for (int i = 0; i < device.readonly_area2.Length; i++)
             {
                 device.readonly_area2[i] = (byte)FileIO.readNumber(fs, 1);
             }
 
-            device.batteryLowThreshold = FileIO.readNumber(fs, 2568 * 2, 2);
-            device.batteryShutOffThreshold = FileIO.readNumber(fs, 2569 * 2, 2);
-            device.batteryEmptyThreshold = FileIO.readNumber(fs, 2570 * 2, 2);
+            device.batteryLowThreshold = FileIO.readNumber(fs, Constants.PARAM_BATTERY_LOW_THRESHOLD, 2);
+            device.batteryShutOffThreshold = FileIO.readNumber(fs, Constants.PARAM_SHUT_OFF_THRESHOLD, 2);
+            device.batteryEmptyThreshold = FileIO.readNumber(fs, Constants.PARAM_EMPTY_THRESHOLD, 2);
 
-            device.lcdContrast = FileIO.readNumber(fs, 2571 * 2, 1);
+            device.lcdContrast = FileIO.readNumber(fs, Constants.PARAM_LCD_CONTRAST, 1);
 
-            device.frequencyBand = FileIO.readNumber(fs, 2576 * 2, 1);
-            device.receiveAllMode = FileIO.readNumber(fs, 2576 * 2 + 1, 1);
-            device.ackRadioCodes = FileIO.readNumber(fs, 2577 * 2, 1);
-            device.nbrShortTx = FileIO.readNumber(fs, 2577 * 2 + 1, 1);
-            device.nbrLongTx = FileIO.readNumber(fs, 2578 * 2, 1);
-            device.inhibitTime = FileIO.readNumber(fs, 2578 * 2 + 1, 1);
-            device.receptionProtocol = FileIO.readNumber(fs, 2579 * 2 + 1, 1);
-            device.transmissionProtocol = FileIO.readNumber(fs, 2580 * 2, 1);
+            device.frequencyBand = FileIO.readNumber(fs, Constants.PARAM_FREQUENCY_BAND, 1);
+            device.receiveAllMode = FileIO.readNumber(fs, Constants.PARAM_RECEIVE_ALL_MODE, 1);
+            device.ackRadioCodes = FileIO.readNumber(fs, Constants.PARAM_ACKNOWLEDGE_RADIO_CODES, 1);
+            device.nbrShortTx = FileIO.readNumber(fs, Constants.PARAM_NO_OF_SHORT_TRANSMISSIONS, 1);
+            device.nbrLongTx = FileIO.readNumber(fs, Constants.PARAM_NO_OF_LONG_TRANSMISSIONS, 1);
+            device.inhibitTime = FileIO.readNumber(fs, Constants.PARAM_TIME_TO_IGNORE_SAME_CODE, 1);
+            device.receptionProtocol = FileIO.readNumber(fs, Constants.PARAM_RADIO_RECEPTION_PROTOCOL, 1);
+            device.transmissionProtocol = FileIO.readNumber(fs, Constants.PARAM_RADIO_TRANSMISSION_PROTOCOL, 1);
 
-            fs.Seek(2640 * 2, SeekOrigin.Begin);
-            device.unitName = FileIO.readString(fs, 16);
+            fs.Seek(Constants.PARAM_UNIT_NAME, SeekOrigin.Begin);
+            device.unitName = FileIO.readString(fs, Constants.UNIT_NAME_MAXLEN);
             System.Diagnostics.Debug.WriteLine("unitName: " + device.unitName);
 
-            device.dateFormat = FileIO.readNumber(fs, 2584 * 2, 1);
-            device.password = FileIO.readNumber(fs, 2584 * 2 + 1, 2);
-            device.logMode = FileIO.readNumber(fs, 2585 * 2 + 1, 1);
-            device.assistanceButtonDelay = FileIO.readNumber(fs, 2586 * 2, 1);
+            device.dateFormat = FileIO.readNumber(fs, Constants.PARAM_DATE_FORMAT, 1);
+            device.password = FileIO.readNumber(fs, Constants.PARAM_PASSWORD, 2);
+            device.logMode = FileIO.readNumber(fs, Constants.PARAM_LOG_MODE, 1);
+            device.assistanceButtonDelay = FileIO.readNumber(fs, Constants.PARAM_ASSISTANCE_BUTTON_DELAY, 1);
 
-            device.sendResetAlarms = FileIO.readNumber(fs, 2586 * 2 + 1, 1);
-            device.resetAlarmMode = FileIO.readNumber(fs, 2587 * 2, 1);
-            device.receiveResetAlarms = FileIO.readNumber(fs, 2587 * 2 + 1, 1);
-            device.sendRetransmissions = FileIO.readNumber(fs, 2588 * 2, 1);
-            device.retransmissionDelay = FileIO.readNumber(fs, 2588 * 2 + 1, 2);
+            device.sendResetAlarms = FileIO.readNumber(fs, Constants.PARAM_RESET_ALARM_SEND, 1);
+            device.resetAlarmMode = FileIO.readNumber(fs, Constants.PARAM_RESET_ALARM_SAME_CODE, 1);
+            device.receiveResetAlarms = FileIO.readNumber(fs, Constants.PARAM_RESET_ALARM_RECEIVE, 1);
+            device.sendRetransmissions = FileIO.readNumber(fs, Constants.PARAM_RETRANSMISSION_ON, 1);
+            device.retransmissionDelay = FileIO.readNumber(fs, Constants.PARAM_RETRANSMISSION_TIME, 2);
 
             if (device.retransmissionDelay == 0)
             {
                 device.retransmissionDelay = 1;
             }
 
-            device.retransmissionMode = FileIO.readNumber(fs, 2589 * 2 + 1, 1);
-            device.okButtonDelay = FileIO.readNumber(fs, 2590 * 2, 1);
-            device.arrowHoldTime = FileIO.readNumber(fs, 2590 * 2 + 1, 1);
-            device.arrowRepeatInterval = FileIO.readNumber(fs, 2591 * 2, 1);
+            device.retransmissionMode = FileIO.readNumber(fs, Constants.PARAM_RETRANSMISSION_SAME_CODE, 1);
+            device.okButtonDelay = FileIO.readNumber(fs, Constants.PARAM_MENU_SECONDARY_OK_DELAY, 1);
+            device.arrowHoldTime = FileIO.readNumber(fs, Constants.PARAM_ARROW_HOLD_REPEAT_INITIAL, 1);
+            device.arrowRepeatInterval = FileIO.readNumber(fs, Constants.PARAM_ARROW_HOLD_REPEAT_PERIOD, 1);
 
-            device.assistanceMenuEnabled = FileIO.readNumber(fs, 2591 * 2 + 1, 1);
+            device.assistanceMenuEnabled = FileIO.readNumber(fs, Constants.PARAM_ASSISTANCE_MENU_ENABLED, 1);
 
             for (int i = 0; i < 8; ++i)
             {
-                fs.Seek(2600 * 2 + i * 3, SeekOrigin.Begin);
+                fs.Seek(Constants.PARAM_ASSISTANCE_RADIO_CODE + i * 3, SeekOrigin.Begin);
                 device.genericRadioCodes[i] = FileIO.readNumber(fs, 2);
                 device.genericAlarmTypes[i] = FileIO.readNumber(fs, 1);
 
-                fs.Seek((uint)(28276 * 2 + i * 3), SeekOrigin.Begin);
+                fs.Seek(Constants.PARAM_ASSISTANCE_RADIO_CODE_CONT + i * 3, SeekOrigin.Begin);
 
                 device.genericRadioCodes[i] |= ((UInt64)FileIO.readNumber(fs, 3) << 16) & 0x00FFFFFF0000;
             }
 
-            device.rfidRxEnabled = FileIO.readNumber(fs, 2624 * 2, 1);
-            device.rfidInactivityPeriod = FileIO.readNumber(fs, 2624 * 2 + 1, 1);
-            device.rfidRadioInactivityPeriod = FileIO.readNumber(fs, 2625 * 2, 1);
-            device.rfidExtendedMessages = FileIO.readNumber(fs, 2625 * 2 + 1, 1);
-            device.rfidIgnorePersonnelPositions = FileIO.readNumber(fs, 2626 * 2, 1);
+            device.rfidRxEnabled = FileIO.readNumber(fs, Constants.PARAM_RFID_RX_ENABLED, 1);
+            device.rfidInactivityPeriod = FileIO.readNumber(fs, Constants.PARAM_RFID_RX_WAIT_TIME, 1);
+            device.rfidRadioInactivityPeriod = FileIO.readNumber(fs, Constants.PARAM_RFID_RX_RADIO_INACTIVITY_AFTER_TRANSMIT, 1);
+            device.rfidExtendedMessages = FileIO.readNumber(fs, Constants.PARAM_RFID_RX_EXTENDED_POS, 1);
+            device.rfidIgnorePersonnelPositions = FileIO.readNumber(fs, Constants.PARAM_RFID_RX_IGNORE_PERSONNEL_POSITIONS, 1);
 
-            fs.Seek(2632 * 2, SeekOrigin.Begin);
-            for (int i = 0; i < 8; i++)
+            fs.Seek(Constants.PARAM_RFID_RX_DOOR_TABLE, SeekOrigin.Begin);
+            for (int i = 0; i < Constants.NBR_RFID_DPOS_CODES; i++)
             {
                 device.rfidCodes[i] = FileIO.readNumber(fs, 2);
             }
 
-            device.rfidZones = FileIO.readNumber(fs, 2626 * 2 + 1, 2);
+            device.rfidZones = FileIO.readNumber(fs, Constants.PARAM_RFID_RX_ALARMZONES, 2);
 
-            device.vibrationEnabled = FileIO.readNumber(fs, 2688 * 2 + 1, 1);
+            device.vibrationEnabled = FileIO.readNumber(fs, Constants.PARAM_VIBRATION, 1);
 
-            device.lightMode = FileIO.readNumber(fs, 2689 * 2, 1);
-            device.autoLightDuration = FileIO.readNumber(fs, 2689 * 2 + 1, 1);
+            device.lightMode = FileIO.readNumber(fs, Constants.PARAM_LIGHT_MODE, 1);
+            device.autoLightDuration = FileIO.readNumber(fs, Constants.PARAM_LED_ACTIVE_DURATION, 1);
 
-            device.globalSoundLevel = FileIO.readNumber(fs, 2690 * 2 + 1, 1);
+            device.globalSoundLevel = FileIO.readNumber(fs, Constants.PARAM_SOUND_LEVEL, 1);
 
-            device.batteryWarningInterval = FileIO.readNumber(fs, 2691 * 2, 1);
+            device.batteryWarningInterval = FileIO.readNumber(fs, Constants.PARAM_BATTERY_WARNING_INTERVAL, 1);
 
-            device.ledFlashTotal = FileIO.readNumber(fs, 2691 * 2 + 1, 2);
-            device.ledFlashDuration = FileIO.readNumber(fs, 2692 * 2 + 1, 1);
-            device.ledFlashInterval = FileIO.readNumber(fs, 2693 * 2, 1);
-            device.vibrationDuration = FileIO.readNumber(fs, 2693 * 2 + 1, 1);
-            device.vibrationInterval = FileIO.readNumber(fs, 2694 * 2, 1);
-            device.vibrationCount = FileIO.readNumber(fs, 2694 * 2 + 1, 1);
+            device.ledFlashTotal = FileIO.readNumber(fs, Constants.PARAM_TOTAL_LED_FLASH_TIME, 2);
+            device.ledFlashDuration = FileIO.readNumber(fs, Constants.PARAM_LED_FLASH_DURATION, 1);
+            device.ledFlashInterval = FileIO.readNumber(fs, Constants.PARAM_LED_FLASH_INTERVAL, 1);
+            device.vibrationDuration = FileIO.readNumber(fs, Constants.PARAM_VIBRATION_ON_DURATION, 1);
+            device.vibrationInterval = FileIO.readNumber(fs, Constants.PARAM_VIBRATION_INTERVAL, 1);
+            device.vibrationCount = FileIO.readNumber(fs, Constants.PARAM_NBR_VIBRATIONS, 1);
 
-            fs.Seek(2696 * 2, SeekOrigin.Begin);
+            fs.Seek(Constants.PARAM_SIGNALTYPE1_START, SeekOrigin.Begin);
 
             for (int i = 0; i < 3; i++)
             {
@@ -249,12 +249,12 @@ namespace TREX_2G_Programmer.IO
                 device.signalTypes[i].overrideSilent = FileIO.readNumber(fs, 1);
             }
 
-            readTextArea(fs, 2816 * 2, device.identifications);
-            readTextArea(fs, 2817 * 2, device.equipmenttexts);
-            readTextArea(fs, 2818 * 2, device.alarmtypetexts);
-            readTextArea(fs, 2819 * 2, device.assistancemenutexts);
+            readTextArea(fs, Constants.PARAM_ID_TEXTS_POINTER, device.identifications);
+            readTextArea(fs, Constants.PARAM_EQUIPMENT_TEXTS_POINTER, device.equipmenttexts);
+            readTextArea(fs, Constants.PARAM_ALARMTYPE_TEXTS_POINTER, device.alarmtypetexts);
+            readTextArea(fs, Constants.PARAM_ASSISTANCE_MENU_TEXTS_POINTER, device.assistancemenutexts);
 
-            for (uint i = 1; i <= 255; ++i)
+            for (uint i = 1; i <= Constants.MAX_NBR_EQUIPMENTS; ++i)
             {
                 if (!device.equipmenttexts.ContainsKey(device.equipments[i].textnbr))
                 {
@@ -275,7 +275,7 @@ namespace TREX_2G_Programmer.IO
         {
             FileStream fs = File.OpenRead(path);
 
-            uint config_type = FileIO.readNumber(fs, (uint)171 * 2, 1);
+            uint config_type = FileIO.readNumber(fs, 171 * 2, 1);
 
             fs.Close();
 
@@ -293,35 +293,35 @@ namespace TREX_2G_Programmer.IO
         {
             FileStream fs = File.OpenRead(path);
 
-            UInt64[] radioCodes = new UInt64[64];
-            UInt32[] userNumbers = new UInt32[64];
-            UInt32[] userTextNumbers = new UInt32[64];
-            UInt32[] userEquipmentNumbers = new UInt32[64];
+            UInt64[] radioCodes = new UInt64[Constants.TREX1G_MAX_NBR_TRANSMITTERS];
+            UInt32[] userNumbers = new UInt32[Constants.TREX1G_MAX_NBR_TRANSMITTERS];
+            UInt32[] userTextNumbers = new UInt32[Constants.TREX1G_MAX_NBR_TRANSMITTERS];
+            UInt32[] userEquipmentNumbers = new UInt32[Constants.TREX1G_MAX_NBR_TRANSMITTERS];
 
             // Reads the transmitter ids.
-            fs.Seek(0 * 2, SeekOrigin.Begin);
-            for (int i = 0; i < 64; i++)
+            fs.Seek(Constants.TREX1G_UNIT_RADIO_IDS, SeekOrigin.Begin);
+            for (int i = 0; i < Constants.TREX1G_MAX_NBR_TRANSMITTERS; i++)
             {
                 radioCodes[i] = FileIO.readNumber(fs, 2);
             }
 
             // Reads the transmitter user numbers.
-            fs.Seek(64 * 2, SeekOrigin.Begin);
-            for (int i = 0; i < 64; i++)
+            fs.Seek(Constants.TREX1G_UNIT_USER_NBRS, SeekOrigin.Begin);
+            for (int i = 0; i < Constants.TREX1G_MAX_NBR_TRANSMITTERS; i++)
             {
                 userNumbers[i] = FileIO.readNumber(fs, 2);
             }
 
             // Reads the transmitter text numbers.
-            fs.Seek(128 * 2, SeekOrigin.Begin);
-            for (int i = 0; i < 64; i++)
+            fs.Seek(Constants.TREX1G_UNIT_TEXT_NBRS, SeekOrigin.Begin);
+            for (int i = 0; i < Constants.TREX1G_MAX_NBR_TRANSMITTERS; i++)
             {
                 userTextNumbers[i] = FileIO.readNumber(fs, 1);
             }
 
             // Reads the transmitter equipment numbers.
-            fs.Seek(192 * 2, SeekOrigin.Begin);
-            for (int i = 0; i < 64; i++)
+            fs.Seek(Constants.TREX1G_UNIT_EQUIPMENT_NBRS, SeekOrigin.Begin);
+            for (int i = 0; i < Constants.TREX1G_MAX_NBR_TRANSMITTERS; i++)
             {
                 userEquipmentNumbers[i] = FileIO.readNumber(fs, 1);
             }
@@ -332,11 +332,11 @@ namespace TREX_2G_Programmer.IO
             //Tmp for positions
             List<Position> positions = new List<Position>();
 
-            for (int i = 0; i < 64; ++i)
+            for (int i = 0; i < Constants.TREX1G_MAX_NBR_TRANSMITTERS; ++i)
             {
                 if (radioCodes[i] != 0) // User exists
                 {
-                    if (userEquipmentNumbers[i] != 255) // Is regular transmitter
+                    if (userEquipmentNumbers[i] != Constants.TREX1G_EQUIPMENTTYPE_POS) // Is regular transmitter
                     {
                         device.addTransmitter(new Transmitter(radioCodes[i], userNumbers[i], userTextNumbers[i], userEquipmentNumbers[i] + 1));
                         ++numberOfTxAdded;
@@ -357,13 +357,13 @@ namespace TREX_2G_Programmer.IO
             }
 
             //Add empty transmiters
-            for (int i = numberOfTxAdded; i < 255; ++i)
+            for (int i = numberOfTxAdded; i < Constants.MAX_NBR_TRANSMITTERS; ++i)
             {
                 device.addTransmitter(null);
             }
 
             //Add empty positions
-            for (int i = numberOfPosAdded; i < 255; ++i)
+            for (int i = numberOfPosAdded; i < Constants.MAX_NBR_POSITIONS; ++i)
             {
                 device.addPosition(null);
             }
@@ -371,7 +371,7 @@ namespace TREX_2G_Programmer.IO
 
             // Equipments //
 
-            fs.Seek(458, SeekOrigin.Begin);
+            fs.Seek(Constants.TREX1G_EQUIPMENTTEXTS_PTR, SeekOrigin.Begin);
             UInt32 ptr_equipment = FileIO.readNumber(fs, 2);
 
             fs.Seek(ptr_equipment, SeekOrigin.Begin);
@@ -400,7 +400,7 @@ namespace TREX_2G_Programmer.IO
             }
 
             // Fill the rest of the equipments
-            for (uint i = i1; i < 255; ++i)
+            for (uint i = i1; i < Constants.MAX_NBR_EQUIPMENTS; ++i)
             {
                 device.addEquipment(null);
             }
@@ -409,17 +409,17 @@ namespace TREX_2G_Programmer.IO
 
             uint alarmTypeMode;
 
-            if (FileIO.readNumber(fs, 371, 1) != 0)
+            if (FileIO.readNumber(fs, Constants.TREX1G_RETRANSMISSION_SEND, 1) != 0)
             {
-                alarmTypeMode = 2;
+                alarmTypeMode = Constants.ALARMTYPE_RETRANSMIT;
             }
             else
             {
-                alarmTypeMode = 1;
+                alarmTypeMode = Constants.ALARMTYPE_ON;
             }
 
 
-            fs.Seek(456, SeekOrigin.Begin);
+            fs.Seek(Constants.TREX1G_ALARMTYPETEXTS_PTR, SeekOrigin.Begin);
             UInt32 ptr_alarmtype = FileIO.readNumber(fs, 2);
 
             fs.Seek(ptr_alarmtype, SeekOrigin.Begin);
@@ -449,60 +449,60 @@ namespace TREX_2G_Programmer.IO
             }
 
             // Fill the rest of the alarmtypes
-            for (uint i = i1; i < 255; ++i)
+            for (uint i = i1; i < Constants.MAX_NBR_ALARMTYPES; ++i)
             {
                 device.addAlarmtype(null);
             }
 
             // Common settings
 
-            uint frequencyPlan = FileIO.readNumber(fs, 355, 1);
+            uint frequencyPlan = FileIO.readNumber(fs, Constants.TREX1G_FREQUENCYBAND, 1);
             switch (frequencyPlan)
             {
-                case 0:
-                    device.frequencyBand = 3;
+                case Constants.TREX1G_FREQUENCY_869_2:
+                    device.frequencyBand = Constants.FREQUENCY_869_2;
                     break;
-                case 1:
-                    device.frequencyBand = 4;
+                case Constants.TREX1G_FREQUENCY_869_4:
+                    device.frequencyBand = Constants.FREQUENCY_869_4;
                     break;
-                case 2:
-                    device.frequencyBand = 6;
+                case Constants.TREX1G_FREQUENCY_869_2_869_4:
+                    device.frequencyBand = Constants.FREQUENCY_869_2_869_4;
                     break;
             }
 
-            device.receiveAllMode = FileIO.readNumber(fs, 337, 1);
-            device.ackRadioCodes = FileIO.readNumber(fs, 339, 1);
-            device.nbrShortTx = FileIO.readNumber(fs, 379, 1);
-            device.nbrLongTx = FileIO.readNumber(fs, 380, 1);
-            device.inhibitTime = FileIO.readNumber(fs, 345, 1);
-            device.transmissionProtocol = 0;
-            device.receptionProtocol = 0;
+            device.receiveAllMode = FileIO.readNumber(fs, Constants.TREX1G_RECEIVEMODE, 1);
+            device.ackRadioCodes = FileIO.readNumber(fs, Constants.TREX1G_ACKNOWLEDGE_RADIO_CODES, 1);
+            device.nbrShortTx = FileIO.readNumber(fs, Constants.TREX1G_NBR_SHORT, 1);
+            device.nbrLongTx = FileIO.readNumber(fs, Constants.TREX1G_NBR_LONG, 1);
+            device.inhibitTime = FileIO.readNumber(fs, Constants.TREX1G_INHIBIT_TIME, 1);
+            device.transmissionProtocol = Constants.RADIO_PROTOCOL_NRTP;
+            device.receptionProtocol = Constants.RADIO_PROTOCOL_NRTP;
 
-            device.dateFormat = FileIO.readNumber(fs, 338, 1);
-            device.password = FileIO.readNumber(fs, 350, 2);
-            device.logMode = FileIO.readNumber(fs, 330, 1);
-            device.assistanceButtonDelay = FileIO.readNumber(fs, 349, 1);
+            device.dateFormat = FileIO.readNumber(fs, Constants.TREX1G_DATEFORMAT, 1);
+            device.password = FileIO.readNumber(fs, Constants.TREX1G_PASSWORD, 2);
+            device.logMode = FileIO.readNumber(fs, Constants.TREX1G_LOGMODE, 1);
+            device.assistanceButtonDelay = FileIO.readNumber(fs, Constants.TREX1G_ASSISTANCE_DELAY, 1);
 
-            device.sendResetAlarms = FileIO.readNumber(fs, 368, 1);
-            device.resetAlarmMode = FileIO.readNumber(fs, 369, 1);
-            device.receiveResetAlarms = FileIO.readNumber(fs, 370, 1);
-            device.sendRetransmissions = FileIO.readNumber(fs, 371, 1);
-            device.retransmissionDelay = FileIO.readNumber(fs, 372, 1);
-            device.retransmissionMode = FileIO.readNumber(fs, 373, 1);
+            device.sendResetAlarms = FileIO.readNumber(fs, Constants.TREX1G_RESETALARM_SEND, 1);
+            device.resetAlarmMode = FileIO.readNumber(fs, Constants.TREX1G_RESETALARM_IDTOSEND, 1);
+            device.receiveResetAlarms = FileIO.readNumber(fs, Constants.TREX1G_RESETALARM_RECEIVE, 1);
+            device.sendRetransmissions = FileIO.readNumber(fs, Constants.TREX1G_RETRANSMISSION_SEND, 1);
+            device.retransmissionDelay = FileIO.readNumber(fs, Constants.TREX1G_RETRANSMISSION_DELAY, 1);
+            device.retransmissionMode = FileIO.readNumber(fs, Constants.TREX1G_RETRANSMISSION_IDTOSEND, 1);
 
             // Generic codes
 
-            device.genericRadioCodes[0] = FileIO.readNumber(fs, 340, 2);
-            device.genericAlarmTypes[0] = FileIO.readNumber(fs, 331, 1);
-            device.genericRadioCodes[1] = FileIO.readNumber(fs, 377, 2);
-            device.genericRadioCodes[2] = FileIO.readNumber(fs, 375, 2);
-            device.genericAlarmTypes[2] = FileIO.readNumber(fs, 374, 1);
+            device.genericRadioCodes[0] = FileIO.readNumber(fs, Constants.TREX1G_ASSISTANCE_RADIOCODE, 2);
+            device.genericAlarmTypes[0] = FileIO.readNumber(fs, Constants.TREX1G_ASSISTANCE_ALARMTYPE, 1);
+            device.genericRadioCodes[1] = FileIO.readNumber(fs, Constants.TREX1G_RESETALARM_RADIOCODE, 2);
+            device.genericRadioCodes[2] = FileIO.readNumber(fs, Constants.TREX1G_RETRANSMISSION_RADIOCODE, 2);
+            device.genericAlarmTypes[2] = FileIO.readNumber(fs, Constants.TREX1G_RETRANSMISSION_ALARMTYPE, 1);
 
             // Common settings 2 //
 
-            device.vibrationEnabled = FileIO.readNumber(fs, 327, 1);
+            device.vibrationEnabled = FileIO.readNumber(fs, Constants.TREX1G_VIBRATION, 1);
 
-            uint soundLevel = FileIO.readNumber(fs, 320, 1);
+            uint soundLevel = FileIO.readNumber(fs, Constants.TREX1G_ALARM_LEVEL_TYPE1, 1);
 
 
             if (soundLevel == 1)
@@ -512,42 +512,42 @@ namespace TREX_2G_Programmer.IO
 
             device.signalTypes[0].level = soundLevel;
 
-            soundLevel = FileIO.readNumber(fs, 356, 1);
+            soundLevel = FileIO.readNumber(fs, Constants.TREX1G_ALARM_LEVEL_TYPE2, 1);
             if (soundLevel == 1)
             {
                 soundLevel = 3;
             }
             device.signalTypes[1].level = soundLevel;
 
-            soundLevel = FileIO.readNumber(fs, 362, 1);
+            soundLevel = FileIO.readNumber(fs, Constants.TREX1G_ALARM_LEVEL_TYPE3, 1);
             if (soundLevel == 1)
             {
                 soundLevel = 3;
             }
             device.signalTypes[2].level = soundLevel;
 
-            device.signalTypes[0].primaryInterval = FileIO.readNumber(fs, 322, 1);
-            device.signalTypes[1].primaryInterval = FileIO.readNumber(fs, 358, 1);
-            device.signalTypes[2].primaryInterval = FileIO.readNumber(fs, 364, 1);
+            device.signalTypes[0].primaryInterval = FileIO.readNumber(fs, Constants.TREX1G_BETWEEN_PRIMARY_TYPE1, 1);
+            device.signalTypes[1].primaryInterval = FileIO.readNumber(fs, Constants.TREX1G_BETWEEN_PRIMARY_TYPE2, 1);
+            device.signalTypes[2].primaryInterval = FileIO.readNumber(fs, Constants.TREX1G_BETWEEN_PRIMARY_TYPE3, 1);
 
             // TREX3000 firmware stores count differently than TREX2000 firmware.
             // Loading and storing was added to try to keep TREX2000 firmware compatible (device).
 
-            uint primaryCount1 = FileIO.readNumber(fs, 323, 1);
-            uint primaryCount2 = FileIO.readNumber(fs, 359, 1);
-            uint primaryCount3 = FileIO.readNumber(fs, 365, 1);
+            uint primaryCount1 = FileIO.readNumber(fs, Constants.TREX1G_NBR_PRIMARY_TYPE1, 1);
+            uint primaryCount2 = FileIO.readNumber(fs, Constants.TREX1G_NBR_PRIMARY_TYPE2, 1);
+            uint primaryCount3 = FileIO.readNumber(fs, Constants.TREX1G_NBR_PRIMARY_TYPE3, 1);
 
             device.signalTypes[0].primaryCount = primaryCount1;
             device.signalTypes[1].primaryCount = primaryCount2;
             device.signalTypes[2].primaryCount = primaryCount3;
 
-            device.signalTypes[0].secondaryInterval = FileIO.readNumber(fs, 324, 1);
-            device.signalTypes[1].secondaryInterval = FileIO.readNumber(fs, 360, 1);
-            device.signalTypes[2].secondaryInterval = FileIO.readNumber(fs, 366, 1);
+            device.signalTypes[0].secondaryInterval = FileIO.readNumber(fs, Constants.TREX1G_BETWEEN_SECONDARY_TYPE1, 1);
+            device.signalTypes[1].secondaryInterval = FileIO.readNumber(fs, Constants.TREX1G_BETWEEN_SECONDARY_TYPE2, 1);
+            device.signalTypes[2].secondaryInterval = FileIO.readNumber(fs, Constants.TREX1G_BETWEEN_SECONDARY_TYPE3, 1);
 
-            uint totalCount1 = FileIO.readNumber(fs, 325, 1);
-            uint totalCount2 = FileIO.readNumber(fs, 361, 1);
-            uint totalCount3 = FileIO.readNumber(fs, 367, 1);
+            uint totalCount1 = FileIO.readNumber(fs, Constants.TREX1G_NBR_TOTAL_TYPE1, 1);
+            uint totalCount2 = FileIO.readNumber(fs, Constants.TREX1G_NBR_TOTAL_TYPE2, 1);
+            uint totalCount3 = FileIO.readNumber(fs, Constants.TREX1G_NBR_TOTAL_TYPE3, 1);
 
             device.signalTypes[0].secondaryCount = totalCount1 - primaryCount1;
             device.signalTypes[1].secondaryCount = totalCount2 - primaryCount2;
@@ -556,7 +556,7 @@ namespace TREX_2G_Programmer.IO
 
             // Texts from memory
 
-            fs.Seek(460, SeekOrigin.Begin);
+            fs.Seek(Constants.TREX1G_IDTEXTS_PTR, SeekOrigin.Begin);
 
             UInt32 ptr_text = FileIO.readNumber(fs, 2);
             fs.Seek(ptr_text, SeekOrigin.Begin);

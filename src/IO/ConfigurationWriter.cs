@@ -20,7 +20,7 @@ namespace TREX_2G_Programmer.IO
         {
             this.device = device;
             this.workDir = workDir;
-            this.tmpConfig = workDir + "\\tmpcfg.bin";
+            this.tmpConfig = workDir + "\\" + Constants.TMP_CONFIG;
             this.defaultConfig = defaultConfig;
         }
 
@@ -50,7 +50,7 @@ namespace TREX_2G_Programmer.IO
             }
 
 
-            for (uint i = 0; i < 255; ++i)
+            for (uint i = 0; i < Constants.MAX_NBR_TRANSMITTERS; ++i)
             {
                 Transmitter tx = device.transmitters[i + 1];
 
@@ -61,15 +61,15 @@ namespace TREX_2G_Programmer.IO
                 FileIO.writeNumber(fs, tx.textnbr, 2);
                 FileIO.writeNumber(fs, tx.equipment, 1);
 
-                fs.Seek(28288 * 2 + i * 3, SeekOrigin.Begin);
+                fs.Seek(Constants.PARAM_ID_CONTINUATION + i * 3, SeekOrigin.Begin);
                 FileIO.writeNumber(fs, (uint)((tx.radiocode >> 16) & 0xFFFFFF), 3);
 
             }
 
             // Write positions
-            fs.Seek(896 * 2, SeekOrigin.Begin);
+            fs.Seek(Constants.PARAM_POS, SeekOrigin.Begin);
 
-            for (uint i = 0; i < 255; ++i)
+            for (uint i = 0; i < Constants.MAX_NBR_POSITIONS; ++i)
             {
                 Position pos = device.positions[i + 1];
 
@@ -79,9 +79,9 @@ namespace TREX_2G_Programmer.IO
             }
 
             //Write equipments
-            fs.Seek(1664 * 2, SeekOrigin.Begin);
+            fs.Seek(Constants.PARAM_EQ, SeekOrigin.Begin);
 
-            for (uint i = 0; i < 255; ++i)
+            for (uint i = 0; i < Constants.MAX_NBR_EQUIPMENTS; ++i)
             {
                 Equipment equip = device.equipments[i + 1];
 
@@ -96,7 +96,7 @@ namespace TREX_2G_Programmer.IO
 
 
             // Write AlarmTypes
-            for (int i = 0; i < 255; ++i)
+            for (int i = 0; i < Constants.MAX_NBR_ALARMTYPES; ++i)
             {
                 AlarmType alarmtype = new AlarmType(0, 0, 0, 0);
 
@@ -123,91 +123,91 @@ namespace TREX_2G_Programmer.IO
                 FileIO.writeNumber(fs, device.readonly_area[i], 1);
             }
 
-            FileIO.writeNumber(fs, 2568 * 2, device.batteryLowThreshold, 2);
-            FileIO.writeNumber(fs, 2569 * 2, device.batteryShutOffThreshold, 2);
-            FileIO.writeNumber(fs, 2570 * 2, device.batteryEmptyThreshold, 2);
+            FileIO.writeNumber(fs, Constants.PARAM_BATTERY_LOW_THRESHOLD, device.batteryLowThreshold, 2);
+            FileIO.writeNumber(fs, Constants.PARAM_SHUT_OFF_THRESHOLD, device.batteryShutOffThreshold, 2);
+            FileIO.writeNumber(fs, Constants.PARAM_EMPTY_THRESHOLD, device.batteryEmptyThreshold, 2);
 
-            FileIO.writeNumber(fs, 2571 * 2, device.lcdContrast, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_LCD_CONTRAST, device.lcdContrast, 1);
 
-            FileIO.writeNumber(fs, 2576 * 2, device.frequencyBand, 1);
-            FileIO.writeNumber(fs, 2576 * 2 + 1, device.receiveAllMode, 1);
-            FileIO.writeNumber(fs, 2577 * 2, device.ackRadioCodes, 1);
-            FileIO.writeNumber(fs, 2577 * 2 + 1, device.nbrShortTx, 1);
-            FileIO.writeNumber(fs, 2578 * 2, device.nbrLongTx, 1);
-            FileIO.writeNumber(fs, 2578 * 2 + 1, device.inhibitTime, 1);
-            FileIO.writeNumber(fs, 2579 * 2 + 1, device.receptionProtocol, 1);
-            FileIO.writeNumber(fs, 2580 * 2, device.transmissionProtocol, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_FREQUENCY_BAND, device.frequencyBand, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_RECEIVE_ALL_MODE, device.receiveAllMode, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_ACKNOWLEDGE_RADIO_CODES, device.ackRadioCodes, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_NO_OF_SHORT_TRANSMISSIONS, device.nbrShortTx, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_NO_OF_LONG_TRANSMISSIONS, device.nbrLongTx, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_TIME_TO_IGNORE_SAME_CODE, device.inhibitTime, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_RADIO_RECEPTION_PROTOCOL, device.receptionProtocol, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_RADIO_TRANSMISSION_PROTOCOL, device.transmissionProtocol, 1);
 
-            FileIO.writeNumber(fs, 2584 * 2, device.dateFormat, 1);
-            FileIO.writeNumber(fs, 2584 * 2 + 1, device.password, 2);
-            FileIO.writeNumber(fs, 2585 * 2 + 1, device.logMode, 1);
-            FileIO.writeNumber(fs, 2586 * 2, device.assistanceButtonDelay, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_DATE_FORMAT, device.dateFormat, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_PASSWORD, device.password, 2);
+            FileIO.writeNumber(fs, Constants.PARAM_LOG_MODE, device.logMode, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_ASSISTANCE_BUTTON_DELAY, device.assistanceButtonDelay, 1);
 
-            FileIO.writeNumber(fs, 2591 * 2 + 1, device.assistanceMenuEnabled, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_ASSISTANCE_MENU_ENABLED, device.assistanceMenuEnabled, 1);
 
-            FileIO.writeNumber(fs, 2586 * 2 + 1, device.sendResetAlarms, 1);
-            FileIO.writeNumber(fs, 2587 * 2, device.resetAlarmMode, 1);
-            FileIO.writeNumber(fs, 2587 * 2 + 1, device.receiveResetAlarms, 1);
-            FileIO.writeNumber(fs, 2588 * 2, device.sendRetransmissions, 1);
-            FileIO.writeNumber(fs, 2588 * 2 + 1, device.retransmissionDelay, 2);
-            FileIO.writeNumber(fs, 2589 * 2 + 1, device.retransmissionMode, 1);
-            FileIO.writeNumber(fs, 2590 * 2, device.okButtonDelay, 1);
-            FileIO.writeNumber(fs, 2590 * 2 + 1, device.arrowHoldTime, 1);
-            FileIO.writeNumber(fs, 2591 * 2, device.arrowRepeatInterval, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_RESET_ALARM_SEND, device.sendResetAlarms, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_RESET_ALARM_SAME_CODE, device.resetAlarmMode, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_RESET_ALARM_RECEIVE, device.receiveResetAlarms, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_RETRANSMISSION_ON, device.sendRetransmissions, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_RETRANSMISSION_TIME, device.retransmissionDelay, 2);
+            FileIO.writeNumber(fs, Constants.PARAM_RETRANSMISSION_SAME_CODE, device.retransmissionMode, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_MENU_SECONDARY_OK_DELAY, device.okButtonDelay, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_ARROW_HOLD_REPEAT_INITIAL, device.arrowHoldTime, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_ARROW_HOLD_REPEAT_PERIOD, device.arrowRepeatInterval, 1);
 
             // Write generic codes
             for (int i = 0; i < 8; ++i)
             {
-                fs.Seek(2600 * 2 + i * 3, SeekOrigin.Begin);
+                fs.Seek(Constants.PARAM_ASSISTANCE_RADIO_CODE + i * 3, SeekOrigin.Begin);
                 FileIO.writeNumber(fs, (uint)(device.genericRadioCodes[i] & 0xFFFF), 2);
                 FileIO.writeNumber(fs, device.genericAlarmTypes[i], 1);
 
-                fs.Seek(28276 * 2 + i * 3, SeekOrigin.Begin);
+                fs.Seek(Constants.PARAM_ASSISTANCE_RADIO_CODE_CONT + i * 3, SeekOrigin.Begin);
                 FileIO.writeNumber(fs, (uint)((device.genericRadioCodes[i] >> 16) & 0xFFFFFF), 3);
             }
 
-            fs.Seek(2616 * 2, SeekOrigin.Begin);
+            fs.Seek(Constants.PARAMETERS_READONLY2_START, SeekOrigin.Begin);
             for (int i = 0; i < device.readonly_area2.Length; ++i)
             {
                 FileIO.writeNumber(fs, device.readonly_area2[i], 1);
             }
 
             // Write RFID
-            FileIO.writeNumber(fs, 2624 * 2, device.rfidRxEnabled, 1);
-            FileIO.writeNumber(fs, 2624 * 2 + 1, device.rfidInactivityPeriod, 1);
-            FileIO.writeNumber(fs, 2625 * 2, device.rfidRadioInactivityPeriod, 1);
-            FileIO.writeNumber(fs, 2625 * 2 + 1, device.rfidExtendedMessages, 1);
-            FileIO.writeNumber(fs, 2626 * 2, device.rfidIgnorePersonnelPositions, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_RFID_RX_ENABLED, device.rfidRxEnabled, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_RFID_RX_WAIT_TIME, device.rfidInactivityPeriod, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_RFID_RX_RADIO_INACTIVITY_AFTER_TRANSMIT, device.rfidRadioInactivityPeriod, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_RFID_RX_EXTENDED_POS, device.rfidExtendedMessages, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_RFID_RX_IGNORE_PERSONNEL_POSITIONS, device.rfidIgnorePersonnelPositions, 1);
 
-            fs.Seek(2632 * 2, SeekOrigin.Begin);
-            for (int i = 0; i < 8; ++i)
+            fs.Seek(Constants.PARAM_RFID_RX_DOOR_TABLE, SeekOrigin.Begin);
+            for (int i = 0; i < Constants.NBR_RFID_DPOS_CODES; ++i)
             {
                 FileIO.writeNumber(fs, device.rfidCodes[i], 2);
             }
 
-            FileIO.writeNumber(fs, 2626 * 2 + 1, device.rfidZones, 2);
+            FileIO.writeNumber(fs, Constants.PARAM_RFID_RX_ALARMZONES, device.rfidZones, 2);
 
             // Set name of the device
-            fs.Seek(2640 * 2, SeekOrigin.Begin);
+            fs.Seek(Constants.PARAM_UNIT_NAME, SeekOrigin.Begin);
             FileIO.writeString(fs, device.unitName);
 
             // Write common settings 2 //
 
-            FileIO.writeNumber(fs, 2688 * 2 + 1, device.vibrationEnabled, 1);
-            FileIO.writeNumber(fs, 2689 * 2, device.lightMode, 1);
-            FileIO.writeNumber(fs, 2689 * 2 + 1, device.autoLightDuration, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_VIBRATION, device.vibrationEnabled, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_LIGHT_MODE, device.lightMode, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_LED_ACTIVE_DURATION, device.autoLightDuration, 1);
 
-            FileIO.writeNumber(fs, 2690 * 2 + 1, device.globalSoundLevel, 1);
-            FileIO.writeNumber(fs, 2691 * 2, device.batteryWarningInterval, 1);
-            FileIO.writeNumber(fs, 2691 * 2 + 1, device.ledFlashTotal, 2);
+            FileIO.writeNumber(fs, Constants.PARAM_SOUND_LEVEL, device.globalSoundLevel, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_BATTERY_WARNING_INTERVAL, device.batteryWarningInterval, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_TOTAL_LED_FLASH_TIME, device.ledFlashTotal, 2);
 
-            FileIO.writeNumber(fs, 2692 * 2 + 1, device.ledFlashDuration, 1);
-            FileIO.writeNumber(fs, 2693 * 2, device.ledFlashInterval, 1);
-            FileIO.writeNumber(fs, 2693 * 2 + 1, device.vibrationDuration, 1);
-            FileIO.writeNumber(fs, 2694 * 2, device.vibrationInterval, 1);
-            FileIO.writeNumber(fs, 2694 * 2 + 1, device.vibrationCount, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_LED_FLASH_DURATION, device.ledFlashDuration, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_LED_FLASH_INTERVAL, device.ledFlashInterval, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_VIBRATION_ON_DURATION, device.vibrationDuration, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_VIBRATION_INTERVAL, device.vibrationInterval, 1);
+            FileIO.writeNumber(fs, Constants.PARAM_NBR_VIBRATIONS, device.vibrationCount, 1);
 
-            fs.Seek(2696 * 2, SeekOrigin.Begin);
+            fs.Seek(Constants.PARAM_SIGNALTYPE1_START, SeekOrigin.Begin);
 
             for (int i = 0; i < 3; i++)
             {
@@ -251,9 +251,9 @@ namespace TREX_2G_Programmer.IO
             tmp_cfg.Close();
 
 
-            uint adrp = 5760; // Offset for writable text entries
+            uint adrp = Constants.PARAM_ID_TEXTS_POINTER_VALUE; // Offset for writable text entries
 
-            fs.Seek(2816 * 2, SeekOrigin.Begin);
+            fs.Seek(Constants.PARAM_ID_TEXTS_POINTER, SeekOrigin.Begin);
             FileIO.writeNumber(fs, adrp, 2);
 
             adrp = writeTextArea(fs, adrp, device.identifications);
@@ -292,18 +292,18 @@ namespace TREX_2G_Programmer.IO
                 }
             }
 
-            fs.Seek(2817 * 2, SeekOrigin.Begin);
+            fs.Seek(Constants.PARAM_EQUIPMENT_TEXTS_POINTER, SeekOrigin.Begin);
             FileIO.writeNumber(fs, adrp, 2);
 
             adrp = writeTextArea(fs, adrp, equipmenttexts);
 
 
-            fs.Seek(2818 * 2, SeekOrigin.Begin);
+            fs.Seek(Constants.PARAM_ALARMTYPE_TEXTS_POINTER, SeekOrigin.Begin);
             FileIO.writeNumber(fs, adrp, 2);
 
             adrp = writeTextArea(fs, adrp, device.alarmtypetexts);
 
-            fs.Seek(2819 * 2, SeekOrigin.Begin);
+            fs.Seek(Constants.PARAM_ASSISTANCE_MENU_TEXTS_POINTER, SeekOrigin.Begin);
             FileIO.writeNumber(fs, adrp, 2);
 
             adrp = writeTextArea(fs, adrp, device.assistancemenutexts);

@@ -20,8 +20,8 @@ namespace TREX_2G_Programmer
                     return;
                 }
 
-                uint tmp_prod = Communication.readParamFromTrex2G(tmpBin, 0x3409, 1);
-                if (tmp_prod != 0x20) {
+                uint tmp_prod = Communication.readParamFromTrex2G(tmpBin, Constants.getParamAddr(Constants.PARAM_PRODUCT_NUMBER), 1);
+                if (tmp_prod != Constants.PRODUCT_TREX2G) {
                     string product;
                     if (product_names.ContainsKey(tmp_prod)) {
                         product = product_names[tmp_prod];
@@ -38,8 +38,8 @@ namespace TREX_2G_Programmer
                 set_status(TagContainer.Tags["INFO-READING_CONFIG"], true);
 
                 uint paramAreaSize = Communication.getParamAreaSizeFromTrex2G(tmpBin);
-                int transferStatus = Communication.readFromTrex2G(tmpConfigLow, 0x2000, paramAreaSize);
-                transferStatus += Communication.readFromTrex2G(tmpConfigHigh, 0xfc00, 1023);
+                int transferStatus = Communication.readFromTrex2G(tmpConfigLow, Constants.PARAMETERS_BASE_ADDR, paramAreaSize);
+                transferStatus += Communication.readFromTrex2G(tmpConfigHigh, Constants.PARAMETERS_HIGH_SECTION_BASE_ADDR, 1023);
                 if (transferStatus != 0) {
                     Communication.disconnect();
                     MessageBox.Show(TagContainer.Tags["ERROR-READ_PROBLEM"], TagContainer.Tags["ERROR-COMMUNICATION"], MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -106,8 +106,8 @@ namespace TREX_2G_Programmer
                     return;
                 }
 
-                uint tmp_prod = Communication.readParamFromTrex2G(tmpBin, 0x3409, 1);
-                if (tmp_prod != 0x20) {
+                uint tmp_prod = Communication.readParamFromTrex2G(tmpBin, Constants.getParamAddr(Constants.PARAM_PRODUCT_NUMBER), 1);
+                if (tmp_prod != Constants.PRODUCT_TREX2G) {
                     string product;
                     if (product_names.ContainsKey(tmp_prod)) {
                         product = product_names[tmp_prod];
@@ -129,15 +129,15 @@ namespace TREX_2G_Programmer
                 Cursor = Cursors.WaitCursor;
                 set_status(TagContainer.Tags["INFO-WRITING_CONFIG"], true);
 
-                for (uint i = 0x1400; i <= 0x140f; i++) {
-                    device.readonly_area[i - 0x1400] = (byte)Communication.readParamFromTrex2G(tmpBin, 0x2000 + i, 1);
+                for (uint i = Constants.PARAMETERS_READONLY_START; i <= Constants.PARAMETERS_READONLY_END; i++) {
+                    device.readonly_area[i - Constants.PARAMETERS_READONLY_START] = (byte)Communication.readParamFromTrex2G(tmpBin, Constants.getParamAddr(i), 1);
                 }
-                for (uint i = 0x1470; i <= 0x147f; i++) {
-                    device.readonly_area2[i - 0x1470] = (byte)Communication.readParamFromTrex2G(tmpBin, 0x2000 + i, 1);
+                for (uint i = Constants.PARAMETERS_READONLY2_START; i <= Constants.PARAMETERS_READONLY2_END; i++) {
+                    device.readonly_area2[i - Constants.PARAMETERS_READONLY2_START] = (byte)Communication.readParamFromTrex2G(tmpBin, Constants.getParamAddr(i), 1);
                 }
 
                 writer.writeTREX2GConfig(tmpOut);
-                int transferStatus = Communication.writeToTrex2G(tmpOut, 0x2000);
+                int transferStatus = Communication.writeToTrex2G(tmpOut, Constants.PARAMETERS_BASE_ADDR);
                 File.Delete(tmpOut);
 
                 if (transferStatus != 0) {
@@ -205,8 +205,8 @@ namespace TREX_2G_Programmer
                 Cursor = Cursors.WaitCursor;
                 set_status(TagContainer.Tags["INFO-ACTIVATE_TRANSMITTER"], true);
 
-                uint compatibilityVersion = Communication.readParamFromTrex2G(tmpBin, 0x3401, 1);
-                uint subVersion = Communication.readParamFromTrex2G(tmpBin, 0x3402, 1);
+                uint compatibilityVersion = Communication.readParamFromTrex2G(tmpBin, Constants.getParamAddr(Constants.PARAM_PROG_COMPATIBILITY_VERSION), 1);
+                uint subVersion = Communication.readParamFromTrex2G(tmpBin, Constants.getParamAddr(Constants.PARAM_PROG_SUB_VERSION), 1);
 
                 ulong radioid = 0;
                 if (!Util.supportsAalrp(compatibilityVersion, subVersion)) {
@@ -283,7 +283,7 @@ namespace TREX_2G_Programmer
         private void buttonTransmitterRemove_Click(object sender, EventArgs e) {
             uint item = (uint)dataGridViewTransmitters.SelectedRows[0].Index+1;
             removeTransmitter(item);
-            for (uint i = 0; i < 255; i++) {
+            for (uint i = 0; i < Constants.MAX_NBR_TRANSMITTERS; i++) {
                 var row = fmt.generateTransmitterRow(i + 1);
                 dataGridViewTransmitters.Rows[(int)i].SetValues((object[])row);
             }
@@ -344,7 +344,7 @@ namespace TREX_2G_Programmer
             uint item = (uint)dataGridViewPositions.SelectedRows[0].Index+1;
             removePosition(item);
 
-            for (int i = 0; i < 255; i++) {
+            for (int i = 0; i < Constants.MAX_NBR_POSITIONS; i++) {
                 var row = fmt.generatePositionRow((uint)(i + 1));
                 dataGridViewPositions.Rows[i].SetValues((object[])row);
             }
@@ -409,7 +409,7 @@ namespace TREX_2G_Programmer
                 if (safe) {
                     removeEquipment(item);
 
-                    for (int i = 0; i < 255; i++) {
+                    for (int i = 0; i < Constants.MAX_NBR_EQUIPMENTS; i++) {
                         var row = fmt.generateEquipmentRow((uint)(i + 1));
                         dataGridViewEquipments.Rows[i].SetValues((object[])row);
                     }
@@ -436,9 +436,9 @@ namespace TREX_2G_Programmer
 
             // ID Allocated?
             bool idAllocated = false;
-            if (device.alarmtypes[item].id != id || device.alarmtypes[item].mode == 0) {
+            if (device.alarmtypes[item].id != id || device.alarmtypes[item].mode == Constants.ALARMTYPE_OFF) {
                 foreach (var alarmType in device.alarmtypes.Values) {
-                    if (alarmType.id == id && alarmType.mode != 0) {
+                    if (alarmType.id == id && alarmType.mode != Constants.ALARMTYPE_OFF) {
                         idAllocated = true;
                     }
                 }
@@ -462,10 +462,10 @@ namespace TREX_2G_Programmer
             device.alarmtypes[item].id = (uint)id;
             device.alarmtypes[item].acousticalind = (uint)comboBoxAlarmtypeAcoustic.SelectedIndex;
             if (checkBoxAlarmtypeRetransmit.Checked) {
-                device.alarmtypes[item].mode = 2;
+                device.alarmtypes[item].mode = Constants.ALARMTYPE_RETRANSMIT;
             }
             else {
-                device.alarmtypes[item].mode = 1;
+                device.alarmtypes[item].mode = Constants.ALARMTYPE_ON;
             }
 
             var row = fmt.generateAlarmtypeRow(item);
@@ -492,7 +492,7 @@ namespace TREX_2G_Programmer
             }
 
             uint i_item = item;
-            while (device.alarmtypes[i_item + 1].mode != 0) {
+            while (device.alarmtypes[i_item + 1].mode != Constants.ALARMTYPE_OFF) {
                 device.alarmtypes[i_item] = device.alarmtypes[i_item + 1];
                 dataGridViewAlarmtypes.Rows[(int)i_item - 1].SetValues((object[])fmt.generateAlarmtypeRow(i_item));
                 i_item += 1;
@@ -550,7 +550,7 @@ namespace TREX_2G_Programmer
                 buttonTransmitterUpdate.Enabled = true;
                 buttonTransmitterRemove.Enabled = !empty;
                 buttonTransmitterUp.Enabled = !empty && row > 1;
-                buttonTransmitterDown.Enabled = !empty && row + 1 <= 255 && device.transmitters[row + 1].radiocode != 0;
+                buttonTransmitterDown.Enabled = !empty && row + 1 <= Constants.MAX_NBR_TRANSMITTERS && device.transmitters[row + 1].radiocode != 0;
             }
         }
 
@@ -567,10 +567,10 @@ namespace TREX_2G_Programmer
         }
 
         private void removeTransmitter(uint pos) {
-            for (uint i = pos; i < 255; i++) {
+            for (uint i = pos; i < Constants.MAX_NBR_TRANSMITTERS; i++) {
                 device.transmitters[i] = device.transmitters[i + 1];
             }
-            device.transmitters[255] = new Transmitter(0, 0, 0, 0);
+            device.transmitters[Constants.MAX_NBR_TRANSMITTERS] = new Transmitter(0, 0, 0, 0);
         }
 
         private void dataGridViewPositions_SelectionChanged(object sender, EventArgs e)
@@ -599,7 +599,7 @@ namespace TREX_2G_Programmer
                 buttonPositionUpdate.Enabled = true;
                 buttonPositionRemove.Enabled = !empty;
                 buttonPositionUp.Enabled = !empty && row > 1;
-                buttonPositionDown.Enabled = !empty && row + 1 <= 255 && device.positions[row + 1].positioncode != 0;
+                buttonPositionDown.Enabled = !empty && row + 1 <= Constants.MAX_NBR_POSITIONS && device.positions[row + 1].positioncode != 0;
             }
         }
 
@@ -616,10 +616,10 @@ namespace TREX_2G_Programmer
         }
 
         private void removePosition(uint pos) {
-            for (uint i = pos; i < 255; i++) {
+            for (uint i = pos; i < Constants.MAX_NBR_POSITIONS; i++) {
                 device.positions[i] = device.positions[i + 1];
             }
-            device.positions[255] = new Position(0, 0, 0);
+            device.positions[Constants.MAX_NBR_POSITIONS] = new Position(0, 0, 0);
         }
 
         private void dataGridViewIdentifications_CellEnter(object sender, DataGridViewCellEventArgs e)

@@ -284,7 +284,7 @@ namespace TREX_2G_Programmer
             }
 
             // Remaining rows are empty
-            for (int i = this.device.identifications.Count + 1; i <= 255; ++i)
+            for (int i = this.device.identifications.Count + 1; i <= Constants.MIN_NBR_IDENTIFICATION_ROWS; ++i)
             {
                 this.dataGridViewIdentifications.Rows.Add(new string[] { i.ToString(), "" });
             }
@@ -417,7 +417,7 @@ namespace TREX_2G_Programmer
                     // If defaulted and transmitter is emulator, determine from serial number and modeselect 
                     if (device.serialNbr != 0)
                     {
-                        if (2 == this.device.transmissionProtocol) // AALRP
+                        if (this.device.transmissionProtocol == Constants.RADIO_PROTOCOL_AALRP)
                         {
                             this.dataGridViewFunctionsAssistanceMenuItems.Rows[i].Cells[1].Value = this.device.getAalrpCode().ToString("X10");
                         }
@@ -483,55 +483,55 @@ namespace TREX_2G_Programmer
             int index = 0;
             switch (this.device.frequencyBand)
             {
-                case 14: // 866.2 MHz
+                case Constants.FREQUENCY_866_2:
                     index = 0;
                     break;
-                case 15: // 866.4 MHz
+                case Constants.FREQUENCY_866_4:
                     index = 1;
                     break;
-                case 16: // 866.2/866.4 MHz
+                case Constants.FREQUENCY_866_2_866_4:
                     index = 2;
                     break;
-                case 8: // 868.2 MHz
+                case Constants.FREQUENCY_868_2:
                     index = 3;
                     break;
-                case 10: // 868.4 MHz
+                case Constants.FREQUENCY_868_4:
                     index = 4;
                     break;
-                case 11: // 868.2/868.4 MHz
+                case Constants.FREQUENCY_868_2_868_4:
                     index = 5;
                     break;
-                case 2: // 868.7 MHz
+                case Constants.FREQUENCY_868_7:
                     index = 6;
                     break;
-                case 3: // 869.2 MHz
+                case Constants.FREQUENCY_869_2:
                     index = 7;
                     break;
-                case 4: // 869.4 MHz
+                case Constants.FREQUENCY_869_4:
                     index = 8;
                     break;
-                case 6: // 869.2/869.4 MHz
+                case Constants.FREQUENCY_869_2_869_4:
                     index = 9;
                     break;
-                case 5: // 906.2 MHz
+                case Constants.FREQUENCY_906_2:
                     index = 10;
                     break;
-                case 12: // 906.4 MHz
+                case Constants.FREQUENCY_906_4:
                     index = 11;
                     break;
-                case 13: // 906.2/906.4 MHz
+                case Constants.FREQUENCY_906_2_906_4:
                     index = 12;
                     break;
-                case 9: // 916.2 MHz
+                case Constants.FREQUENCY_916_2:
                     index = 13;
                     break;
-                case 17: // 921.2 MHz
+                case Constants.FREQUENCY_921_2:
                     index = 14;
                     break;
-                case 18: // 921.4 MHz
+                case Constants.FREQUENCY_921_4:
                     index = 15;
                     break;
-                case 19: // 921.2/921.4 MHz
+                case Constants.FREQUENCY_921_2_921_4:
                     index = 16;
                     break;
             }
@@ -546,13 +546,13 @@ namespace TREX_2G_Programmer
             index = 0;
             switch (this.device.receptionProtocol)
             {
-                case 0: // NRTP
+                case Constants.RADIO_PROTOCOL_NRTP:
                     index = 0;
                     break;
-                case 2: // AALRP
+                case Constants.RADIO_PROTOCOL_AALRP:
                     index = 1;
                     break;
-                case 3: // NRTP & AALRP
+                case Constants.RADIO_PROTOCOL_NRTP_AALRP:
                     index = 2;
                     break;
             }
@@ -561,10 +561,10 @@ namespace TREX_2G_Programmer
             index = 0;
             switch (this.device.transmissionProtocol)
             {
-                case 0: // NRTP
+                case Constants.RADIO_PROTOCOL_NRTP:
                     index = 0;
                     break;
-                case 2: // AALRP
+                case Constants.RADIO_PROTOCOL_AALRP:
                     index = 1;
                     break;
             }
@@ -593,13 +593,13 @@ namespace TREX_2G_Programmer
             this.unsignedTextboxRFIDRadioInactivityAfterTx.Text = this.device.rfidRadioInactivityPeriod.ToString();
             this.checkBoxRFIDTxExtended.Checked = (this.device.rfidExtendedMessages != 0);
             this.checkBoxRFIDIgnorePersonnelPositions.Checked = (this.device.rfidIgnorePersonnelPositions != 0);
-            for (int i = 0; i < 8; ++i)
+            for (int i = 0; i < Constants.NBR_RFID_DPOS_CODES; ++i)
             {
                 this.rfidCodeBoxes[i].Text = (this.device.rfidCodes[i] == 0) ? "" : this.device.rfidCodes[i].ToString("X4");
             }
 
             uint zone = this.device.rfidZones;
-            for (int i = 0; i < 16; ++i)
+            for (int i = 0; i < Constants.NBR_RFID_ALARMZONES; ++i)
             {
                 this.rfidZoneBoxes[i].Checked = ((zone & 0x01) == 0x01);
                 zone >>= 1;

@@ -432,11 +432,11 @@ namespace TREX_2G_Programmer
             openFilepath = null;	// No file open
 
             // Work directory and default config
-            tmpBin = workDir + "\\" + "tmp.bin";
-            tmpConfig = workDir + "\\" + "tmpcfg.bin";
-            tmpOut = workDir + "\\" + "out.bin";
-            tmpConfigLow = workDir + "\\" + "tmpcfg_low.bin";
-            tmpConfigHigh = workDir + "\\" + "tmpcfg_high.bin";
+            tmpBin = workDir + "\\" + Constants.TMP_BIN;
+            tmpConfig = workDir + "\\" + Constants.TMP_CONFIG;
+            tmpOut = workDir + "\\" + Constants.TMP_OUT;
+            tmpConfigLow = workDir + "\\" + Constants.TMP_CONFIG_LOW;
+            tmpConfigHigh = workDir + "\\" + Constants.TMP_CONFIG_HIGH;
 
             // Check if use default config path is set otherwise map it to the common documents folder
             if (Settings.Default.DefaultConfig.Length == 0)
@@ -523,9 +523,9 @@ namespace TREX_2G_Programmer
 
             // Init the product names dictionary
             product_names = new Dictionary<uint, string>();
-            product_names.Add(32, "TREX 2G");
-            product_names.Add(33, "HOME 2G");
-            product_names.Add(34, "D-TREX 2G");
+            product_names.Add(Constants.PRODUCT_TREX2G, "TREX 2G");
+            product_names.Add(Constants.PRODUCT_HOME2G, "HOME 2G");
+            product_names.Add(Constants.PRODUCT_DTREX2G, "D-TREX 2G");
         }
 
         #endregion

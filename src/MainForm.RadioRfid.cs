@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using TREX_2G_Programmer.Core;
 
 namespace TREX_2G_Programmer
 {
@@ -10,12 +11,12 @@ namespace TREX_2G_Programmer
 			switch (((ComboBox)sender).SelectedIndex)
 			{
 				case 0:
-					device.transmissionProtocol = 0u;
+					device.transmissionProtocol = Constants.RADIO_PROTOCOL_NRTP;
 
-					if (device.receptionProtocol != 0u)
+					if (device.receptionProtocol != Constants.RADIO_PROTOCOL_NRTP)
 					{
 						comboBoxReceptionProtocol.SelectedIndex = 0;
-						device.receptionProtocol = 0u;
+						device.receptionProtocol = Constants.RADIO_PROTOCOL_NRTP;
 						MessageBox.Show(Texts.TagContainer.Tags["RADIO-FORCE-NRTP-RECEPTION"].Trim(), Texts.TagContainer.Tags["FIRMWARE-WARNING-CAPTION"],MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					}
 
@@ -24,11 +25,11 @@ namespace TREX_2G_Programmer
 				case 1:
 					if (device.aalrpSupported())
 					{
-						device.transmissionProtocol = 2u;
+						device.transmissionProtocol = Constants.RADIO_PROTOCOL_AALRP;
 					}
 					else
 					{
-						device.transmissionProtocol = 0u;
+						device.transmissionProtocol = Constants.RADIO_PROTOCOL_NRTP;
 						comboBoxTransmissionProtocol.SelectedIndex = 0;
 						MessageBox.Show(Texts.TagContainer.Tags["RADIO-NO-AALRP-SUPPORT"].Trim(), Texts.TagContainer.Tags["FIRMWARE-WARNING-CAPTION"], MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					}
@@ -43,47 +44,47 @@ namespace TREX_2G_Programmer
 			switch (((ComboBox)sender).SelectedIndex)
 			{
 				case 0:
-					device.receptionProtocol = 0u;
+					device.receptionProtocol = Constants.RADIO_PROTOCOL_NRTP;
 					break;
 				case 1:
-					if (device.transmissionProtocol != 0u) // No es aceptable NRTP con AALRP
+					if (device.transmissionProtocol != Constants.RADIO_PROTOCOL_NRTP) // No es aceptable NRTP con AALRP
 					{
 						if (device.aalrpSupported())
 						{
-							device.receptionProtocol = 2u;
+							device.receptionProtocol = Constants.RADIO_PROTOCOL_AALRP;
 						}
 						else // AALRP no soportado
 						{
 							comboBoxReceptionProtocol.SelectedIndex = 0;
-							device.receptionProtocol = 0u;
+							device.receptionProtocol = Constants.RADIO_PROTOCOL_NRTP;
 							MessageBox.Show(Texts.TagContainer.Tags["RADIO-NO-AALRP-SUPPORT"].Trim(), Texts.TagContainer.Tags["FIRMWARE-WARNING-CAPTION"], MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						}
 					}
 					else // NRTP con AALRP
 					{
 						comboBoxReceptionProtocol.SelectedIndex = 0;
-						device.receptionProtocol = 0u;
+						device.receptionProtocol = Constants.RADIO_PROTOCOL_NRTP;
 						MessageBox.Show(Texts.TagContainer.Tags["RADIO-INCOMPATIBLE-TRANSMISSION-PROTOCOL"].Trim(), Texts.TagContainer.Tags["FIRMWARE-WARNING-CAPTION"], MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
 					break;
 				case 2:
-					if (device.transmissionProtocol != 0u) // No es aceptable NRTP con AALRP
+					if (device.transmissionProtocol != Constants.RADIO_PROTOCOL_NRTP) // No es aceptable NRTP con AALRP
 					{
 						if (device.aalrpSupported())
 						{
-							device.receptionProtocol = 3u;
+							device.receptionProtocol = Constants.RADIO_PROTOCOL_NRTP_AALRP;
 						}
 						else // AALRP no soportado
 						{
 							comboBoxReceptionProtocol.SelectedIndex = 0;
-							device.receptionProtocol = 0u;
+							device.receptionProtocol = Constants.RADIO_PROTOCOL_NRTP;
 							MessageBox.Show(Texts.TagContainer.Tags["RADIO-NO-AALRP-SUPPORT"].Trim(), Texts.TagContainer.Tags["FIRMWARE-WARNING-CAPTION"], MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						}
 					}
 					else
 					{
 						comboBoxReceptionProtocol.SelectedIndex = 0;
-						device.receptionProtocol = 0u;
+						device.receptionProtocol = Constants.RADIO_PROTOCOL_NRTP;
 						MessageBox.Show(Texts.TagContainer.Tags["RADIO-INCOMPATIBLE-TRANSMISSION-PROTOCOL"].Trim(), Texts.TagContainer.Tags["FIRMWARE-WARNING-CAPTION"], MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
 					break;
@@ -138,12 +139,12 @@ namespace TREX_2G_Programmer
 			int i;
 			string[] strings;
 
-			for (uint j = 0; j < 255; j++)
+			for (uint j = 0; j < Constants.MAX_NBR_TRANSMITTERS; j++)
 			{
 				dataGridViewTransmitters.Rows[(int)j].SetValues(fmt.generateTransmitterRow(j + 1));
 			}
 
-			for (uint j = 0; j < 255; j++)
+			for (uint j = 0; j < Constants.MAX_NBR_POSITIONS; j++)
 			{
 				dataGridViewPositions.Rows[(int)j].SetValues(fmt.generatePositionRow(j + 1));
 			}

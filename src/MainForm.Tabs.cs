@@ -160,7 +160,7 @@ namespace TREX_2G_Programmer
 				device.equipmenttexts[i] = device.equipmenttexts[i + 1];
 			}
 			device.equipmenttexts.Remove((uint)device.equipmenttexts.Count);
-			for (uint i = pos; i < 255; i++)
+			for (uint i = pos; i < Constants.MAX_NBR_EQUIPMENTS; i++)
 			{
 				device.equipments[i] = device.equipments[i + 1];
 
@@ -169,7 +169,7 @@ namespace TREX_2G_Programmer
 					device.equipments[i].textnbr--;
 				}
 			}
-			device.equipments[255] = new Equipment(0, 0);
+			device.equipments[Constants.MAX_NBR_EQUIPMENTS] = new Equipment(0, 0);
 
 
 			foreach (Transmitter tr in device.transmitters.Values)
@@ -194,12 +194,12 @@ namespace TREX_2G_Programmer
 				AlarmType at = device.alarmtypes[row];
 				textBoxAlarmtypeItem.Text = row.ToString();
 
-				if (at.mode != 0)
+				if (at.mode != Constants.ALARMTYPE_OFF)
 				{
 					unsignedTextboxAlarmtypeID.Text = at.id.ToString();
 					textBoxAlarmtypeText.Text = device.alarmtypetexts[at.textnbr];
 					comboBoxAlarmtypeAcoustic.SelectedIndex = (int)at.acousticalind;
-					checkBoxAlarmtypeRetransmit.Checked = at.mode == 2;
+					checkBoxAlarmtypeRetransmit.Checked = at.mode == Constants.ALARMTYPE_RETRANSMIT;
 				}
 				else
 				{
@@ -208,9 +208,9 @@ namespace TREX_2G_Programmer
 					comboBoxAlarmtypeAcoustic.SelectedIndex = 0;
 					checkBoxAlarmtypeRetransmit.Checked = false;
 				}
-				bool set = at.mode != 0;
+				bool set = at.mode != Constants.ALARMTYPE_OFF;
 
-				buttonAlarmtypeUpdate.Enabled = row == 1 || device.alarmtypes[row-1].mode != 0;
+				buttonAlarmtypeUpdate.Enabled = row == 1 || device.alarmtypes[row-1].mode != Constants.ALARMTYPE_OFF;
 				buttonAlarmtypeRemove.Enabled = set ;
 			}
 		}
@@ -332,7 +332,7 @@ namespace TREX_2G_Programmer
 			{
 				if (device.serialNbr != 0)
 				{
-					if (device.transmissionProtocol == 2)
+					if (device.transmissionProtocol == Constants.RADIO_PROTOCOL_AALRP)
 					{
 						rc = device.getAalrpCode().ToString("X10");
 					}
@@ -443,7 +443,7 @@ namespace TREX_2G_Programmer
 					string rc;
 					if (device.serialNbr > 0)
 					{
-						if (device.transmissionProtocol == 2)
+						if (device.transmissionProtocol == Constants.RADIO_PROTOCOL_AALRP)
 						{
 							rc = device.getAalrpCode().ToString("X10");
 						}
@@ -563,7 +563,7 @@ namespace TREX_2G_Programmer
 				string rc;
 				if (device.serialNbr > 0)
 				{
-					if (device.transmissionProtocol == 2)
+					if (device.transmissionProtocol == Constants.RADIO_PROTOCOL_AALRP)
 					{
 						rc = device.getAalrpCode().ToString("X10");
 					}
@@ -638,7 +638,7 @@ namespace TREX_2G_Programmer
 				string rc;
 				if (device.serialNbr > 0)
 				{
-					if (device.transmissionProtocol == 2)
+					if (device.transmissionProtocol == Constants.RADIO_PROTOCOL_AALRP)
 					{
 						rc = device.getAalrpCode().ToString("X10");
 					}
@@ -676,23 +676,23 @@ namespace TREX_2G_Programmer
 		{
 			switch (((ComboBox)sender).SelectedIndex)
 			{
-				case 0: device.frequencyBand = 14;break;
-				case 1: device.frequencyBand = 15;break;
-				case 2: device.frequencyBand = 16;break;
-				case 3: device.frequencyBand = 8;break;
-				case 4: device.frequencyBand = 10;break;
-				case 5: device.frequencyBand = 11;break;
-				case 6: device.frequencyBand = 2;break;
-				case 7: device.frequencyBand = 3;break;
-				case 8: device.frequencyBand = 4;break;
-				case 9: device.frequencyBand = 6;break;
-				case 10: device.frequencyBand = 5;break;
-				case 11: device.frequencyBand = 12;break;
-				case 12: device.frequencyBand = 13;break;
-				case 13: device.frequencyBand = 9;break;
-				case 14: device.frequencyBand = 17;break;
-				case 15: device.frequencyBand = 18;break;
-				case 16: device.frequencyBand = 19;break;
+				case 0: device.frequencyBand = Constants.FREQUENCY_866_2;break;
+				case 1: device.frequencyBand = Constants.FREQUENCY_866_4;break;
+				case 2: device.frequencyBand = Constants.FREQUENCY_866_2_866_4;break;
+				case 3: device.frequencyBand = Constants.FREQUENCY_868_2;break;
+				case 4: device.frequencyBand = Constants.FREQUENCY_868_4;break;
+				case 5: device.frequencyBand = Constants.FREQUENCY_868_2_868_4;break;
+				case 6: device.frequencyBand = Constants.FREQUENCY_868_7;break;
+				case 7: device.frequencyBand = Constants.FREQUENCY_869_2;break;
+				case 8: device.frequencyBand = Constants.FREQUENCY_869_4;break;
+				case 9: device.frequencyBand = Constants.FREQUENCY_869_2_869_4;break;
+				case 10: device.frequencyBand = Constants.FREQUENCY_906_2;break;
+				case 11: device.frequencyBand = Constants.FREQUENCY_906_4;break;
+				case 12: device.frequencyBand = Constants.FREQUENCY_906_2_906_4;break;
+				case 13: device.frequencyBand = Constants.FREQUENCY_916_2;break;
+				case 14: device.frequencyBand = Constants.FREQUENCY_921_2;break;
+				case 15: device.frequencyBand = Constants.FREQUENCY_921_4;break;
+				case 16: device.frequencyBand = Constants.FREQUENCY_921_2_921_4;break;
 			}
 		}
 		void comboBoxRadioReceiveMode_SelectedIndexChanged(object sender, EventArgs e)
@@ -709,7 +709,7 @@ namespace TREX_2G_Programmer
 			string rc = "";
 			if (device.serialNbr != 0)
 			{
-				if (device.transmissionProtocol == 2)
+				if (device.transmissionProtocol == Constants.RADIO_PROTOCOL_AALRP)
 				{
 					rc = device.getAalrpCode().ToString("X10");
 				}
@@ -737,7 +737,7 @@ namespace TREX_2G_Programmer
                 {
                     if (device.serialNbr != 0)
                     {
-						if (device.transmissionProtocol == 2)
+						if (device.transmissionProtocol == Constants.RADIO_PROTOCOL_AALRP)
                         {
 							dataGridViewFunctionsAssistanceMenuItems.Rows[i].Cells[1].Value = rc;
 						}

@@ -6,15 +6,16 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.IO;
+using TREX_2G_Programmer.Core;
 using TREX_2G_Programmer.IO;
 
 namespace TREX_2G_Programmer {
 	public partial class UpgradeForm : Form {
 		
 		static int RO_VERSION_ADDR = 0x1000;
-        static int PARAMS_PRODUCT_ADDR = 0x1409;
-		static int PARAMS_VERSION_ADDR = 0x1409 - 8;
-		static int EXTMEM_VERSION_ADDR = 0;
+        static int PARAMS_PRODUCT_ADDR = (int)Constants.PARAM_PRODUCT_NUMBER;
+		static int PARAMS_VERSION_ADDR = (int)Constants.PARAM_PROG_COMPATIBILITY_VERSION;
+		static int EXTMEM_VERSION_ADDR = (int)Constants.EXTFLASH_VERSION;
 		
 		Dictionary<uint, string> product_names;
 
@@ -38,9 +39,9 @@ namespace TREX_2G_Programmer {
 			nameThings();
 			
 			product_names = new Dictionary<uint, string>();
-			product_names.Add(32, "TREX 2G");
-			product_names.Add(33, "HOME 2G");
-            product_names.Add(34, "D-TREX 2G");
+			product_names.Add(Constants.PRODUCT_TREX2G, "TREX 2G");
+			product_names.Add(Constants.PRODUCT_HOME2G, "HOME 2G");
+            product_names.Add(Constants.PRODUCT_DTREX2G, "D-TREX 2G");
 			
 			appswPath = "";
 			extmemPath = "";
@@ -206,7 +207,7 @@ namespace TREX_2G_Programmer {
 		
 			fs.Close();
 			
-			if(productType != 0x20) {
+			if(productType != Constants.PRODUCT_TREX2G) {
                 string prodName;
                 if (product_names.ContainsKey(productType)) {
                     prodName = product_names[productType];

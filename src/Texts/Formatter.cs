@@ -138,13 +138,13 @@ namespace TREX_2G_Programmer.Texts
                 typeText = "";
 
             String id;
-            if (0 == type.mode)
+            if (Constants.ALARMTYPE_OFF == type.mode)
                 id = "";
             else
                 id = type.id.ToString();
 
             String acoustic;
-            if (0 == type.mode)
+            if (Constants.ALARMTYPE_OFF == type.mode)
                 acoustic = "";
             else if (0 == type.acousticalind)
                 acoustic = TagContainer.Tags["CHOICE-ACOUSTIC_TYPE_EQUIPMENT"];
@@ -152,7 +152,7 @@ namespace TREX_2G_Programmer.Texts
                 acoustic = acoustic_types[type.acousticalind - 1];
 
             String latchable;
-            if (2 == type.mode)
+            if (Constants.ALARMTYPE_RETRANSMIT == type.mode)
                 latchable = "true";
             else
                 latchable = "false";

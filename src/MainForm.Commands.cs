@@ -277,7 +277,7 @@ namespace TREX_2G_Programmer
             device.transmitters[item].usernbr = (uint)userNbr;
 
             var row = fmt.generateTransmitterRow(item);
-            dataGridViewTransmitters.SelectedRows[0].SetValues((object[])row);
+            dataGridViewTransmitters.SelectedRows[0].SetValues(row);
         }
 
         private void buttonTransmitterRemove_Click(object sender, EventArgs e) {
@@ -285,7 +285,7 @@ namespace TREX_2G_Programmer
             removeTransmitter(item);
             for (uint i = 0; i < Constants.MAX_NBR_TRANSMITTERS; i++) {
                 var row = fmt.generateTransmitterRow(i + 1);
-                dataGridViewTransmitters.Rows[(int)i].SetValues((object[])row);
+                dataGridViewTransmitters.Rows[(int)i].SetValues(row);
             }
             updateFieldsTransmitter();
         }
@@ -336,7 +336,7 @@ namespace TREX_2G_Programmer
             device.positions[item].textnbr = (uint)(comboBoxPositionIdentification.SelectedIndex + 1);
 
             var row = fmt.generatePositionRow(item);
-            dataGridViewPositions.SelectedRows[0].SetValues((object[])row);
+            dataGridViewPositions.SelectedRows[0].SetValues(row);
         }
 
         private void buttonPositionRemove_Click(object sender, EventArgs e)
@@ -346,7 +346,7 @@ namespace TREX_2G_Programmer
 
             for (int i = 0; i < Constants.MAX_NBR_POSITIONS; i++) {
                 var row = fmt.generatePositionRow((uint)(i + 1));
-                dataGridViewPositions.Rows[i].SetValues((object[])row);
+                dataGridViewPositions.Rows[i].SetValues(row);
             }
             updateFieldsPosition();
         }
@@ -388,7 +388,7 @@ namespace TREX_2G_Programmer
             }
 
             var row = fmt.generateEquipmentRow(item);
-            dataGridViewEquipments.SelectedRows[0].SetValues((object[])row);
+            dataGridViewEquipments.SelectedRows[0].SetValues(row);
 
             updateFieldsEquipment();
             refreshStrings();
@@ -411,7 +411,7 @@ namespace TREX_2G_Programmer
 
                     for (int i = 0; i < Constants.MAX_NBR_EQUIPMENTS; i++) {
                         var row = fmt.generateEquipmentRow((uint)(i + 1));
-                        dataGridViewEquipments.Rows[i].SetValues((object[])row);
+                        dataGridViewEquipments.Rows[i].SetValues(row);
                     }
                     updateFieldsEquipment();
                     refreshStrings();
@@ -469,7 +469,7 @@ namespace TREX_2G_Programmer
             }
 
             var row = fmt.generateAlarmtypeRow(item);
-            dataGridViewAlarmtypes.SelectedRows[0].SetValues((object[])row);
+            dataGridViewAlarmtypes.SelectedRows[0].SetValues(row);
             dataGridViewAlarmtypes.InvalidateRow(dataGridViewAlarmtypes.CurrentCell.RowIndex);
 
             updateFieldsAlarmtypes();
@@ -494,11 +494,11 @@ namespace TREX_2G_Programmer
             uint i_item = item;
             while (device.alarmtypes[i_item + 1].mode != Constants.ALARMTYPE_OFF) {
                 device.alarmtypes[i_item] = device.alarmtypes[i_item + 1];
-                dataGridViewAlarmtypes.Rows[(int)i_item - 1].SetValues((object[])fmt.generateAlarmtypeRow(i_item));
+                dataGridViewAlarmtypes.Rows[(int)i_item - 1].SetValues(fmt.generateAlarmtypeRow(i_item));
                 i_item += 1;
             }
             device.alarmtypes[i_item] = new AlarmType(0, 0, 0, 0);
-            dataGridViewAlarmtypes.Rows[(int)i_item - 1].SetValues((object[])fmt.generateAlarmtypeRow(i_item));
+            dataGridViewAlarmtypes.Rows[(int)i_item - 1].SetValues(fmt.generateAlarmtypeRow(i_item));
             dataGridViewAlarmtypes.InvalidateRow((int)i_item - 1);
 
             updateFieldsAlarmtypes();
@@ -561,8 +561,8 @@ namespace TREX_2G_Programmer
             device.transmitters[(uint)(item + offset)] = device.transmitters[item];
             device.transmitters[item] = tmp;
 
-            dataGridViewTransmitters.Rows[i_item + offset].SetValues((object[])fmt.generateTransmitterRow((uint)(item + offset)));
-            dataGridViewTransmitters.Rows[i_item].SetValues((object[])fmt.generateTransmitterRow(item));
+            dataGridViewTransmitters.Rows[i_item + offset].SetValues(fmt.generateTransmitterRow((uint)(item + offset)));
+            dataGridViewTransmitters.Rows[i_item].SetValues(fmt.generateTransmitterRow(item));
             dataGridViewTransmitters.Rows[i_item + offset].Selected = true;
         }
 
@@ -610,8 +610,8 @@ namespace TREX_2G_Programmer
             device.positions[(uint)(item + offset)] = device.positions[item];
             device.positions[item] = tmp;
 
-            dataGridViewPositions.Rows[i_item + offset].SetValues((object[])fmt.generatePositionRow((uint)(item + offset)));
-            dataGridViewPositions.Rows[i_item].SetValues((object[])fmt.generatePositionRow(item));
+            dataGridViewPositions.Rows[i_item + offset].SetValues(fmt.generatePositionRow((uint)(item + offset)));
+            dataGridViewPositions.Rows[i_item].SetValues(fmt.generatePositionRow(item));
             dataGridViewPositions.Rows[i_item + offset].Selected = true;
         }
 

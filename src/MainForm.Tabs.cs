@@ -418,7 +418,7 @@ namespace TREX_2G_Programmer
 			int item = (sender as ComboBox).SelectedIndex;
 			int row = dataGridViewFunctionsAssistanceMenuItems.CurrentCell.RowIndex;
 
-			int menuRow = row > 0 ? (int)row + 2 : 0;
+			int menuRow = row > 0 ? row + 2 : 0;
 			device.genericAlarmTypes[menuRow] = (uint)item;
 
 			if (row == 0)

@@ -17,7 +17,7 @@ namespace TREX_2G_Programmer.IO
         private static UInt32 READONLY1_START     = 0x00003400;
         private static UInt32 READONLY1_LEN       = 0x00000020;
         private static UInt32 APPSTATUS_POS_IN_RO1 = 0x00000005;
-        private static Byte   APPSTATUS_CONFIG_LOADED = (byte)3;
+        private static Byte   APPSTATUS_CONFIG_LOADED = 3;
         private static UInt32 SERIAL_POS_IN_RO1    = 0x00000006;
         private static UInt32 READONLY2_START     = 0x00003470;
         private static UInt32 READONLY2_LEN       = 0x00000010;
@@ -230,7 +230,7 @@ namespace TREX_2G_Programmer.IO
             FileStream fs = System.IO.File.OpenWrite(workDir + "\\ro1.bin");
             fs.Seek(APPSTATUS_POS_IN_RO1,  SeekOrigin.Begin);
 
-            fs.WriteByte((byte)(APPSTATUS_CONFIG_LOADED));
+            fs.WriteByte(APPSTATUS_CONFIG_LOADED);
             fs.Close();
 
             // write back the data

@@ -47,20 +47,20 @@ namespace TREX_2G_Programmer
 					device.receptionProtocol = Constants.RADIO_PROTOCOL_NRTP;
 					break;
 				case 1:
-					if (device.transmissionProtocol != Constants.RADIO_PROTOCOL_NRTP) // No es aceptable NRTP con AALRP
+					if (device.transmissionProtocol != Constants.RADIO_PROTOCOL_NRTP) // AALRP reception needs AALRP transmission
 					{
 						if (device.aalrpSupported())
 						{
 							device.receptionProtocol = Constants.RADIO_PROTOCOL_AALRP;
 						}
-						else // AALRP no soportado
+						else // AALRP not supported
 						{
 							comboBoxReceptionProtocol.SelectedIndex = 0;
 							device.receptionProtocol = Constants.RADIO_PROTOCOL_NRTP;
 							MessageBox.Show(Texts.TagContainer.Tags["RADIO-NO-AALRP-SUPPORT"].Trim(), Texts.TagContainer.Tags["FIRMWARE-WARNING-CAPTION"], MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						}
 					}
-					else // NRTP con AALRP
+					else // NRTP transmission with AALRP reception
 					{
 						comboBoxReceptionProtocol.SelectedIndex = 0;
 						device.receptionProtocol = Constants.RADIO_PROTOCOL_NRTP;
@@ -68,13 +68,13 @@ namespace TREX_2G_Programmer
 					}
 					break;
 				case 2:
-					if (device.transmissionProtocol != Constants.RADIO_PROTOCOL_NRTP) // No es aceptable NRTP con AALRP
+					if (device.transmissionProtocol != Constants.RADIO_PROTOCOL_NRTP) // AALRP reception needs AALRP transmission
 					{
 						if (device.aalrpSupported())
 						{
 							device.receptionProtocol = Constants.RADIO_PROTOCOL_NRTP_AALRP;
 						}
-						else // AALRP no soportado
+						else // AALRP not supported
 						{
 							comboBoxReceptionProtocol.SelectedIndex = 0;
 							device.receptionProtocol = Constants.RADIO_PROTOCOL_NRTP;

@@ -60,7 +60,7 @@ namespace TREX_2G_Programmer {
 		
 		private void nameThings() {
 			
-			this	.Text = TREX_2G_Programmer.Texts.TagContainer.Tags["FIRMWARE-UPGRADE-TITLE"];
+			this.Text = TREX_2G_Programmer.Texts.TagContainer.Tags["FIRMWARE-UPGRADE-TITLE"];
 			
 			groupBoxAppSw.Text = TREX_2G_Programmer.Texts.TagContainer.Tags["FIRMWARE-APPLICATION"];
 			textBoxAppSw.Text = TREX_2G_Programmer.Texts.TagContainer.Tags["FIRMWARE-DRAG_APPLICATION"];

@@ -5,7 +5,7 @@ using TREX_2G_Programmer.Datatypes;
 namespace TREX_2G_Programmer.Core
 {
 	/* Class containing all configuration parameters for the TREX-2G.
-	 * Loaded from XCONF-files or configured directly through the UI
+	 * Loaded from .Trex2g files or configured directly through the UI
 	 */ 
 	class TREX2G
 	{

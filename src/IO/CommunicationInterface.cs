@@ -1,4 +1,5 @@
 using System;
+using TREX_2G_Programmer.Core;
 using TREX_2G_Programmer.Datatypes;
 using System.Runtime.InteropServices;
 
@@ -93,21 +94,21 @@ namespace TREX_2G_Programmer.IO
 
         public static uint getParamAreaSizeFromTrex2G(String tmpFile)
         {
-            uint paramNbrInSets = readParamFromTrex2G(tmpFile, 0x3606, 2);
-            uint nbrOfParamSets = readParamFromTrex2G(tmpFile, 0x2000 + paramNbrInSets, 2);
+            uint menuTextsOffset = readParamFromTrex2G(tmpFile, Constants.getParamAddr(Constants.PARAM_ASSISTANCE_MENU_TEXTS_POINTER), 2);
+            uint nbrOfMenuTexts = readParamFromTrex2G(tmpFile, Constants.PARAMETERS_BASE_ADDR + menuTextsOffset, 2);
 
-            uint lastSetInfoAddr = 0x2000 + paramNbrInSets + 2 + (nbrOfParamSets - 1) * 2;
-            uint lastSetSize = readParamFromTrex2G(tmpFile, lastSetInfoAddr, 2);
+            uint lastTextOffsetAddr = Constants.PARAMETERS_BASE_ADDR + menuTextsOffset + 2 + (nbrOfMenuTexts - 1) * 2;
+            uint lastTextOffset = readParamFromTrex2G(tmpFile, lastTextOffsetAddr, 2);
 
-            if (nbrOfParamSets > 0)
+            if (nbrOfMenuTexts > 0)
             {
-                uint prmCntAddr = 0x2000 + paramNbrInSets + lastSetSize;
-                uint nbrOfTxInLastSet = readParamFromTrex2G(tmpFile, prmCntAddr, 1);
+                uint lastTextLengthAddr = Constants.PARAMETERS_BASE_ADDR + menuTextsOffset + lastTextOffset;
+                uint lastTextLength = readParamFromTrex2G(tmpFile, lastTextLengthAddr, 1);
 
-                return paramNbrInSets + lastSetSize + 1 + nbrOfTxInLastSet * 2;
+                return menuTextsOffset + lastTextOffset + 1 + lastTextLength * 2;
             }
 
-            return paramNbrInSets + 2;
+            return menuTextsOffset + 2;
         }
     }
 }

@@ -535,11 +535,11 @@ namespace TREX_2G_Programmer
         // Delete working bin when exiting
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            System.IO.File.Delete(@tmpBin);
-            System.IO.File.Delete(@tmpConfig);
-            System.IO.File.Delete(@tmpOut);
-            System.IO.File.Delete(@tmpConfigLow);
-            System.IO.File.Delete(@tmpConfigHigh);
+            System.IO.File.Delete(tmpBin);
+            System.IO.File.Delete(tmpConfig);
+            System.IO.File.Delete(tmpOut);
+            System.IO.File.Delete(tmpConfigLow);
+            System.IO.File.Delete(tmpConfigHigh);
         }
 
         #endregion

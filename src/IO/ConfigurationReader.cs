@@ -43,7 +43,7 @@ namespace TREX_2G_Programmer.IO
         /// <param name="path">Full path to a 2G configuration file.</param>
         public void readTREX2GConfig(string path)
         {
-            FileStream fs = File.OpenRead(path);
+            using FileStream fs = File.OpenRead(path);
 
             System.Diagnostics.Debug.WriteLine("Reading configuration from file " + path + "..");
 
@@ -291,7 +291,7 @@ namespace TREX_2G_Programmer.IO
         /// <param name="path">Full path to a 1G configuration file.</param>
         public void readTREX1GConfig(string path)
         {
-            FileStream fs = File.OpenRead(path);
+            using FileStream fs = File.OpenRead(path);
 
             UInt64[] radioCodes = new UInt64[Constants.TREX1G_MAX_NBR_TRANSMITTERS];
             UInt32[] userNumbers = new UInt32[Constants.TREX1G_MAX_NBR_TRANSMITTERS];

@@ -432,7 +432,9 @@ namespace TREX_2G_Programmer
             uint item = (uint)(dataGridViewAlarmtypes.SelectedRows[0].Index+1);
 
             ulong id;
-            Util.parseDec(unsignedTextboxAlarmtypeID.Text, out id);
+            if (!Util.parseDec(unsignedTextboxAlarmtypeID.Text, out id)) {
+                return;
+            }
 
             // ID Allocated?
             bool idAllocated = false;

@@ -490,7 +490,7 @@ namespace TREX_2G_Programmer
             // Check if shortcut to a config
             if (startupConfig != null)
             {
-                if (Path.GetExtension(startupConfig).Equals(".Trex2g"))
+                if (Path.GetExtension(startupConfig).Equals(".Trex2g", StringComparison.OrdinalIgnoreCase))
                 {
                     if (!reader.isTREX2GConfigValid(startupConfig))
                     {
@@ -508,6 +508,10 @@ namespace TREX_2G_Programmer
 
                         fillFields();
                     }
+                }
+                else
+                {
+                    createNewConfiguration();
                 }
             }
             else

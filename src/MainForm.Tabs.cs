@@ -410,6 +410,7 @@ namespace TREX_2G_Programmer
         {
 			if (dataGridViewFunctionsAssistanceMenuItems.CurrentCell.ColumnIndex == 2)
             {
+                (e.Control as ComboBox).SelectedIndexChanged -= new EventHandler(tmpComboBox_SelectedIndexChanged);
                 (e.Control as ComboBox).SelectedIndexChanged += new EventHandler(tmpComboBox_SelectedIndexChanged);
             }
 		}

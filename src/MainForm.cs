@@ -50,6 +50,8 @@ namespace TREX_2G_Programmer
 
             RegistryKey langReg = Registry.LocalMachine.OpenSubKey("Software\\NEAT\\TREX 2G Programmer");
             string sysLang = langReg != null ? (string)langReg.GetValue("Install Language Code", "1033") : "1033";
+            if (langReg != null)
+                langReg.Close();
             int language = int.Parse(sysLang);
 
             if (langs.ContainsKey(language))

@@ -114,7 +114,7 @@ namespace TREX_2G_Programmer
 
         void UnsignedTextbox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!validkey)
+            if (!validkey || !(char.IsControl(e.KeyChar) || Uri.IsHexDigit(e.KeyChar)))
                 e.Handled = true;
         }
 

@@ -223,6 +223,9 @@ namespace TREX_2G_Programmer.Tests
                 // the file holds the ids 0..254
                 Assert.Equal(new[] { "The value must be between 0 and 254." }, UpdateAlarmtype(form, 3, "255", "Bed", 0, false));
                 Assert.Equal(new[] { "The alarm type text must not be empty." }, UpdateAlarmtype(form, 2, "7", "", 1, false));
+                // no id: nothing is stored
+                Assert.Empty(UpdateAlarmtype(form, 2, "", "Door", 1, false));
+                Assert.Equal(0u, C<TREX2G>(form, "device").alarmtypes[3].mode);
                 Assert.Empty(UpdateAlarmtype(form, 2, "7", "Door", 1, false));
                 Gui.Select(C<DataGridView>(form, "dataGridViewAlarmtypes"), 0);
                 Gui.Click(form, "buttonAlarmtypeRemove_Click");
@@ -290,6 +293,14 @@ namespace TREX_2G_Programmer.Tests
                 // left below it, the box takes the minimum
                 Assert.Equal(new[] { "The value must be between 10 and 255." }, Gui.Answering(() => { Gui.Type(box, "3"); next.Focus(); }));
                 Assert.Equal(new object[] { "10", 10u }, new object[] { box.Text, device.batteryWarningInterval });
+                // a digit key with Shift types a symbol, which the box refuses; the digit itself passes
+                foreach (Keys key in new[] { Keys.Shift | Keys.D1, Keys.D1 })
+                {
+                    KeyPressEventArgs press = new KeyPressEventArgs(key == Keys.D1 ? '1' : '!');
+                    Gui.Call(box, "UnsignedTextbox_KeyDown", box, new KeyEventArgs(key));
+                    Gui.Call(box, "UnsignedTextbox_KeyPress", box, press);
+                    Assert.Equal(key != Keys.D1, press.Handled);
+                }
             }
         }
     

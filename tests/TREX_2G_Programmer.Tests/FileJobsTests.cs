@@ -42,6 +42,9 @@ namespace TREX_2G_Programmer.Tests
                 Assert.Equal("TREX 2G Programmer", form.Text);
                 Assert.Equal(60u, Gui.Get<TREX2G>(form, "device").batteryWarningInterval);
             }
+            // a file of another type is not read either: a new configuration
+            using (MainForm other = Gui.Open(Path.ChangeExtension(path, ".txt")))
+                Assert.Equal(60u, Gui.Get<TREX2G>(other, "device").batteryWarningInterval);
         }
 
         internal static void Edit(TREX2G d)
@@ -96,6 +99,10 @@ namespace TREX_2G_Programmer.Tests
             }
             Assert.Equal(Gui.Dump(expected), saved);
             using (MainForm form = Gui.Open(path))
+                Assert.Equal(saved, Gui.Dump(Gui.Get<TREX2G>(form, "device")));
+            // the extension in another case
+            File.Copy(path, TmpFile("saved.trex2g"), true);
+            using (MainForm form = Gui.Open(TmpFile("saved.trex2g")))
                 Assert.Equal(saved, Gui.Dump(Gui.Get<TREX2G>(form, "device")));
         }
 

@@ -656,6 +656,7 @@ namespace TREX_2G_Programmer {
 			textBoxAppSwNewMajor.Text = "";
 			textBoxAppSwNewMinor.Text = "";
 			appswOK = false;
+			appswProductType = 0;
 			
 			if(extmemPath.Length == 0)
 				buttonWrite.Enabled = false;

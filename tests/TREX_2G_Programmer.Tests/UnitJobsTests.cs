@@ -233,6 +233,12 @@ namespace TREX_2G_Programmer.Tests
                 Assert.Equal(3, Memory(0x3405, 1)[0]); // app status: configuration loaded
                 Assert.Equal(2, Programming.readByteFromTREX2G((int)Programming.EXTFLASH_BASEADDR, workDir));
 
+                // the application file taken out, the interface alone is written to a unit of another product too
+                Gui.Click(form, "buttonAppSwRemove_Click");
+                Poke(0x3409, 33);
+                Assert.Equal(new[] { "Do not disconnect the TREX 2G during the upgrade.", "The firmware upgrade is complete." },
+                    Gui.Answering(() => Gui.Click(form, "buttonWrite_Click")));
+
                 // the unit unplugged after the warning: the bootloader does not start, and the upgrade is not said to be complete
                 Gui.Get<CheckBox>(form, "checkBoxSyncClock").Checked = false;
                 Assert.Equal(new[] { "Do not disconnect the TREX 2G during the upgrade.", "Could not connect to the TREX 2G. Check the USB cable." },

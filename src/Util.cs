@@ -143,10 +143,15 @@ namespace TREX_2G_Programmer
         {
             string uninstallKeyPath = "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall";
 
-            foreach (var productKeyName in Registry.LocalMachine.OpenSubKey(uninstallKeyPath).GetSubKeyNames())
+            var uninstallKey = Registry.LocalMachine.OpenSubKey(uninstallKeyPath);
+            string[] productKeyNames = uninstallKey.GetSubKeyNames();
+            uninstallKey.Close();
+
+            foreach (var productKeyName in productKeyNames)
             {
                 var productKey = Registry.LocalMachine.OpenSubKey(uninstallKeyPath + "\\" + productKeyName);
                 string displayName = productKey.GetValue("DisplayName") as string;
+                productKey.Close();
                 if (displayName != null && displayName.Contains("Microsoft Visual C++ 2008 Redistributable"))
                     return true;
             }

@@ -77,6 +77,7 @@ namespace TREX_2G_Programmer.IO
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-CLOCK_SYNC_PROBLEM"], TagContainer.Tags["ERROR"],
                                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
             UnsafeNativeMethods.disconnect();
@@ -96,6 +97,7 @@ namespace TREX_2G_Programmer.IO
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-RESET_FAILED"], TagContainer.Tags["ERROR"],
                                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
             Thread.Sleep(3000);
@@ -117,6 +119,7 @@ namespace TREX_2G_Programmer.IO
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-WRITE_PROBLEM"], TagContainer.Tags["ERROR"],
                                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
              
@@ -138,6 +141,7 @@ namespace TREX_2G_Programmer.IO
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-READ_PROBLEM"], TagContainer.Tags["ERROR"],
                                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
 
@@ -153,6 +157,8 @@ namespace TREX_2G_Programmer.IO
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-WRITE_PROBLEM"], TagContainer.Tags["ERROR"],
                                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                System.IO.File.Delete(workDir + "\\ro1.bin");
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
             System.IO.File.Delete(workDir + "\\ro1.bin");
@@ -176,6 +182,7 @@ namespace TREX_2G_Programmer.IO
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-START_FAILED"], TagContainer.Tags["ERROR"],
                                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
 
@@ -198,6 +205,7 @@ namespace TREX_2G_Programmer.IO
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-WRITE_PROBLEM"], TagContainer.Tags["ERROR"],
                                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
 	    
@@ -205,6 +213,7 @@ namespace TREX_2G_Programmer.IO
 	    if (UnsafeNativeMethods.reset_unit() != 0){
 		    MessageBox.Show(TagContainer.Tags["ERROR-RESET_FAILED"], TagContainer.Tags["ERROR"],
 		                    MessageBoxButtons.OK, MessageBoxIcon.Hand);
+		    UnsafeNativeMethods.disconnect();
 		    return false;
 	    }
 	    // disconnect before sleep
@@ -224,6 +233,7 @@ namespace TREX_2G_Programmer.IO
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-READ_PROBLEM"], TagContainer.Tags["ERROR"],
                                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
 
@@ -238,6 +248,8 @@ namespace TREX_2G_Programmer.IO
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-WRITE_PROBLEM"], TagContainer.Tags["ERROR"],
                                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                System.IO.File.Delete(workDir + "\\ro1.bin");
+                UnsafeNativeMethods.disconnect();
                 return false;
             }
 
@@ -265,6 +277,7 @@ namespace TREX_2G_Programmer.IO
             {
                 MessageBox.Show(TagContainer.Tags["ERROR-READ_PROBLEM"], TagContainer.Tags["ERROR"],
                                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                UnsafeNativeMethods.disconnect();
                 return 0;
             }
 

@@ -183,6 +183,9 @@ namespace TREX_2G_Programmer.Tests
                 area = Communication.readParamFromTrex2G(tmpBin, 0x3606, 2);
                 // count, two offsets, then each text: its length and two bytes a character
                 Assert.Equal(area + 2 + 4 + (1 + 8) + (1 + 20), Communication.getParamAreaSizeFromTrex2G(tmpBin));
+                // unplugged: a parameter reads 0, not the last value read
+                File.Delete(unit);
+                Assert.Equal(0u, Communication.readParamFromTrex2G(tmpBin, 0x3606, 2));
                 Communication.disconnect();
             }
         }

@@ -262,7 +262,6 @@ namespace TREX_2G_Programmer.IO
                     device.equipments[i].acousticalind = 0;
                 }
             }
-            fs.Close();
 
         }
 
@@ -588,7 +587,6 @@ namespace TREX_2G_Programmer.IO
 
                 ++i1;
             }
-            fs.Close();
 
         }
 
